@@ -1,0 +1,673 @@
+namespace AxXNSSDKDEVICELib {
+    
+    
+    /// <summary>
+    ///XnsSdkDevice 
+    ///</summary>
+    public partial class AxXnsSdkDevice : System.Windows.Forms.AxHost {
+        
+        /// <summary>
+        /// Each event below keeps its handlers in its own field and uses the same lock-free add and
+        /// remove pattern. Subscribing and unsubscribing may therefore happen from any thread
+        /// without holding a lock on this control.
+        /// </summary>
+        public event _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler OnAudioDetectionEventChanged {
+            add {
+                _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler eh;
+                _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler eh2;
+                // The stored handler list is read once before the loop. Each retry then reuses the
+                // value that CompareExchange returned, so the field is not read again.
+                eh = this.bj;
+                do {
+                    eh2 = eh;
+                    // Delegate.Combine never changes eh2. It returns a new invocation list with
+                    // value appended, so the snapshot stays valid for the comparison below.
+                    // Combining with a null list returns value alone, and a null value leaves the
+                    // list unchanged.
+                    _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler)(System.Delegate.Combine(eh2, value)));
+                    // CompareExchange stores the combined list only if the stored handler list
+                    // still equals eh2, the snapshot it was built from, and returns whatever was
+                    // stored at the time of the call. If another thread subscribed or unsubscribed
+                    // in between, the returned value differs from eh2, and the loop rebuilds from
+                    // that newer list. This way no concurrent change is lost, and no lock is
+                    // taken.
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler>(ref this.bj, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+            remove {
+                _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler eh;
+                _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler eh2;
+                // The starting snapshot for removal. It may already be stale by the time
+                // CompareExchange runs, and the loop handles that case.
+                eh = this.bj;
+                do {
+                    eh2 = eh;
+                    // Delegate.Remove takes out the last occurrence of value, so a handler added
+                    // twice needs two removals. Removing a handler that is not in the list returns
+                    // the list unchanged. Removing the only handler yields null, which means no
+                    // subscribers are left.
+                    _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler)(System.Delegate.Remove(eh2, value)));
+                    // The same compare-and-swap retry as in add. A removal that races with an add
+                    // on another thread is retried against the newer list, so neither change
+                    // overwrites the other.
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler>(ref this.bj, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+        }
+        
+        public event _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler OnAMDEventChanged {
+            add {
+                _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler eh;
+                _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler eh2;
+                eh = this.bk;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler)(System.Delegate.Combine(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler>(ref this.bk, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+            remove {
+                _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler eh;
+                _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler eh2;
+                eh = this.bk;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler)(System.Delegate.Remove(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler>(ref this.bk, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+        }
+        
+        public event _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler OnSystemEventChanged {
+            add {
+                _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler eh;
+                _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler eh2;
+                eh = this.bl;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler)(System.Delegate.Combine(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler>(ref this.bl, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+            remove {
+                _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler eh;
+                _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler eh2;
+                eh = this.bl;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler)(System.Delegate.Remove(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler>(ref this.bl, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+        }
+        
+        public event _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler OnHDDHighTemperature {
+            add {
+                _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler eh;
+                _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler eh2;
+                eh = this.bm;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler)(System.Delegate.Combine(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler>(ref this.bm, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+            remove {
+                _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler eh;
+                _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler eh2;
+                eh = this.bm;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler)(System.Delegate.Remove(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler>(ref this.bm, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+        }
+        
+        public event _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler OnChangeDeviceAdminPassword {
+            add {
+                _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler eh;
+                _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler eh2;
+                eh = this.bn;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler)(System.Delegate.Combine(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler>(ref this.bn, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+            remove {
+                _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler eh;
+                _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler eh2;
+                eh = this.bn;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler)(System.Delegate.Remove(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler>(ref this.bn, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+        }
+        
+        public event _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler OnDeviceLogBackup {
+            add {
+                _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler eh;
+                _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler eh2;
+                eh = this.bo;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler)(System.Delegate.Combine(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler>(ref this.bo, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+            remove {
+                _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler eh;
+                _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler eh2;
+                eh = this.bo;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler)(System.Delegate.Remove(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler>(ref this.bo, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+        }
+        
+        public event _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler OnEndDeviceLogBackup {
+            add {
+                _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler eh;
+                _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler eh2;
+                eh = this.bp;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler)(System.Delegate.Combine(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler>(ref this.bp, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+            remove {
+                _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler eh;
+                _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler eh2;
+                eh = this.bp;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler)(System.Delegate.Remove(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler>(ref this.bp, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+        }
+        
+        public event _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler OnGetPtzPosNormalize {
+            add {
+                _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler eh;
+                _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler eh2;
+                eh = this.bq;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler)(System.Delegate.Combine(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler>(ref this.bq, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+            remove {
+                _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler eh;
+                _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler eh2;
+                eh = this.bq;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler)(System.Delegate.Remove(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler>(ref this.bq, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+        }
+        
+        public event _DXnsSdkDeviceEvents_OnTextOccurEventHandler OnTextOccur {
+            add {
+                _DXnsSdkDeviceEvents_OnTextOccurEventHandler eh;
+                _DXnsSdkDeviceEvents_OnTextOccurEventHandler eh2;
+                eh = this.br;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnTextOccurEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnTextOccurEventHandler)(System.Delegate.Combine(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnTextOccurEventHandler>(ref this.br, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+            remove {
+                _DXnsSdkDeviceEvents_OnTextOccurEventHandler eh;
+                _DXnsSdkDeviceEvents_OnTextOccurEventHandler eh2;
+                eh = this.br;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnTextOccurEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnTextOccurEventHandler)(System.Delegate.Remove(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnTextOccurEventHandler>(ref this.br, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+        }
+        
+        public event _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler OnSearchTextCalendar {
+            add {
+                _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler eh;
+                _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler eh2;
+                eh = this.bs;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler)(System.Delegate.Combine(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler>(ref this.bs, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+            remove {
+                _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler eh;
+                _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler eh2;
+                eh = this.bs;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler)(System.Delegate.Remove(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler>(ref this.bs, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+        }
+        
+        public event _DXnsSdkDeviceEvents_OnSearchTextListEventHandler OnSearchTextList {
+            add {
+                _DXnsSdkDeviceEvents_OnSearchTextListEventHandler eh;
+                _DXnsSdkDeviceEvents_OnSearchTextListEventHandler eh2;
+                eh = this.bt;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnSearchTextListEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSearchTextListEventHandler)(System.Delegate.Combine(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSearchTextListEventHandler>(ref this.bt, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+            remove {
+                _DXnsSdkDeviceEvents_OnSearchTextListEventHandler eh;
+                _DXnsSdkDeviceEvents_OnSearchTextListEventHandler eh2;
+                eh = this.bt;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnSearchTextListEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSearchTextListEventHandler)(System.Delegate.Remove(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSearchTextListEventHandler>(ref this.bt, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+        }
+        
+        public event _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler OnEndSearchText {
+            add {
+                _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler eh;
+                _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler eh2;
+                eh = this.bu;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnEndSearchTextEventHandler)(System.Delegate.Combine(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnEndSearchTextEventHandler>(ref this.bu, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+            remove {
+                _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler eh;
+                _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler eh2;
+                eh = this.bu;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnEndSearchTextEventHandler)(System.Delegate.Remove(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnEndSearchTextEventHandler>(ref this.bu, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+        }
+        
+        public event _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler OnGetTemperature {
+            add {
+                _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler eh;
+                _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler eh2;
+                eh = this.bv;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetTemperatureEventHandler)(System.Delegate.Combine(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetTemperatureEventHandler>(ref this.bv, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+            remove {
+                _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler eh;
+                _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler eh2;
+                eh = this.bv;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetTemperatureEventHandler)(System.Delegate.Remove(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetTemperatureEventHandler>(ref this.bv, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+        }
+        
+        public event _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler OnGetThermalAlarm {
+            add {
+                _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler eh;
+                _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler eh2;
+                eh = this.bw;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler)(System.Delegate.Combine(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler>(ref this.bw, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+            remove {
+                _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler eh;
+                _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler eh2;
+                eh = this.bw;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler)(System.Delegate.Remove(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler>(ref this.bw, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+        }
+        
+        public event _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler OnGetResolutionCount {
+            add {
+                _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler eh;
+                _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler eh2;
+                eh = this.bx;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler)(System.Delegate.Combine(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler>(ref this.bx, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+            remove {
+                _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler eh;
+                _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler eh2;
+                eh = this.bx;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler)(System.Delegate.Remove(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler>(ref this.bx, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+        }
+        
+        public event _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler OnGetNtpInformation {
+            add {
+                _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler eh;
+                _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler eh2;
+                eh = this.bz;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler)(System.Delegate.Combine(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler>(ref this.bz, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+            remove {
+                _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler eh;
+                _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler eh2;
+                eh = this.bz;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler)(System.Delegate.Remove(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler>(ref this.bz, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+        }
+        
+        public event _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler OnSetNtpInformation {
+            add {
+                _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler eh;
+                _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler eh2;
+                eh = this.ca;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler)(System.Delegate.Combine(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler>(ref this.ca, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+            remove {
+                _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler eh;
+                _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler eh2;
+                eh = this.ca;
+                do {
+                    eh2 = eh;
+                    _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler)(System.Delegate.Remove(eh2, value)));
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler>(ref this.ca, eh3, eh2);
+                }
+                while ((eh != eh2));
+            }
+        }
+        
+        /// <summary>
+        /// Every method below first checks that the hosted control exists. Before the underlying
+        /// control has been created, or after it has been released, the call throws
+        /// InvalidActiveXStateException naming the method rather than a NullReferenceException.
+        /// Callers should therefore call these methods only once the control has been created, and
+        /// not after it is disposed.
+        /// </summary>
+        public virtual int PreKey(int nNextKey) {
+            if ((this.ocx == null)) {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PreKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int p0 = default(int);
+            // The result of the hosted control is returned unchanged, with no check of its value.
+            // The meaning of the integer, for example a key or a status code, is left to the
+            // caller.
+            p0 = ((int)(this.ocx.PreKey(nNextKey)));
+            return p0;
+        }
+        
+        /// <summary>
+        /// NextKey takes the key returned by an earlier PreKey or NextKey call. It goes together
+        /// with PreKey and EndKey as a key-stepping sequence. The wrapper keeps no position of its
+        /// own, so any walking state lives in the hosted control.
+        /// </summary>
+        public virtual int NextKey(int nPreKey) {
+            if ((this.ocx == null)) {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("NextKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int p0 = default(int);
+            p0 = ((int)(this.ocx.NextKey(nPreKey)));
+            return p0;
+        }
+        
+        /// <summary>
+        /// EndKey takes no argument and simply passes on the value the hosted control returns.
+        /// </summary>
+        public virtual int EndKey() {
+            if ((this.ocx == null)) {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EndKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int p0 = default(int);
+            p0 = ((int)(this.ocx.EndKey()));
+            return p0;
+        }
+        
+        /// <summary>
+        /// The key passed here is forwarded as is, and no range check is made in the wrapper. The
+        /// string can be whatever the hosted control hands back. The cast only re-types it, so
+        /// callers should not assume it is non-empty.
+        /// </summary>
+        public virtual string GetEmailInfo_To(int nKey) {
+            if ((this.ocx == null)) {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEmailInfo_To", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string p0 = default(string);
+            p0 = ((string)(this.ocx.GetEmailInfo_To(nKey)));
+            return p0;
+        }
+        
+        /// <summary>
+        /// Same pattern as GetEmailInfo_To, for the Cc field of the entry chosen by nKey.
+        /// </summary>
+        public virtual string GetEmailInfo_Cc(int nKey) {
+            if ((this.ocx == null)) {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEmailInfo_Cc", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string p0 = default(string);
+            p0 = ((string)(this.ocx.GetEmailInfo_Cc(nKey)));
+            return p0;
+        }
+        
+        /// <summary>
+        /// Returns the event type of the entry as a raw integer. Its meaning is not mapped here.
+        /// </summary>
+        public virtual int GetEmailInfo_EventType(int nKey) {
+            if ((this.ocx == null)) {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEmailInfo_EventType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int p0 = default(int);
+            p0 = ((int)(this.ocx.GetEmailInfo_EventType(nKey)));
+            return p0;
+        }
+        
+        /// <summary>
+        /// Deletes by key. Any key a caller has kept from PreKey or NextKey may refer to a removed
+        /// entry after this call, so stepping should be restarted from the hosted control.
+        /// </summary>
+        public virtual int DeleteEmailInfo(int nKey) {
+            if ((this.ocx == null)) {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteEmailInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int p0 = default(int);
+            p0 = ((int)(this.ocx.DeleteEmailInfo(nKey)));
+            return p0;
+        }
+        
+        /// <summary>
+        /// Triggers a test send for the entry chosen by nKey. The returned integer comes straight
+        /// from the hosted control.
+        /// </summary>
+        public virtual int SendTest(int nKey) {
+            if ((this.ocx == null)) {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SendTest", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int p0 = default(int);
+            p0 = ((int)(this.ocx.SendTest(nKey)));
+            return p0;
+        }
+        
+        /// <summary>
+        /// tStart and tEnd are passed as plain integers together with the file path and track. The
+        /// wrapper does not check that tStart comes before tEnd, or that szFile is valid. Any
+        /// validation happens in the hosted control.
+        /// </summary>
+        public virtual int StartAviBackup(int hDevice, int nControlID, string szFile, int tStart, int tEnd, int nTrackID) {
+            if ((this.ocx == null)) {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StartAviBackup", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int p0 = default(int);
+            p0 = ((int)(this.ocx.StartAviBackup(hDevice, nControlID, szFile, tStart, tEnd, nTrackID)));
+            return p0;
+        }
+        
+        /// <summary>
+        /// Stops the backup started for the same hDevice and nControlID pair. Callers should pass
+        /// the same pair they gave to StartAviBackup.
+        /// </summary>
+        public virtual int StopAviBackup(int hDevice, int nControlID) {
+            if ((this.ocx == null)) {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StopAviBackup", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int p0 = default(int);
+            p0 = ((int)(this.ocx.StopAviBackup(hDevice, nControlID)));
+            return p0;
+        }
+        
+        /// <summary>
+        /// Starts writing a local file for the given device and control. It should be paired with
+        /// StopAviLocalRecording using the same hDevice and nControlID.
+        /// </summary>
+        public virtual int StartAviLocalRecording(int hDevice, int nControlID, string szFile) {
+            if ((this.ocx == null)) {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StartAviLocalRecording", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int p0 = default(int);
+            p0 = ((int)(this.ocx.StartAviLocalRecording(hDevice, nControlID, szFile)));
+            return p0;
+        }
+        
+        /// <summary>
+        /// Ends the local recording that was started for this hDevice and nControlID pair.
+        /// </summary>
+        public virtual int StopAviLocalRecording(int hDevice, int nControlID) {
+            if ((this.ocx == null)) {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StopAviLocalRecording", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int p0 = default(int);
+            p0 = ((int)(this.ocx.StopAviLocalRecording(hDevice, nControlID)));
+            return p0;
+        }
+        
+        /// <summary>
+        /// The parameter name is spelled hDeivce. It is passed through unchanged like hDevice in
+        /// the other methods.
+        /// </summary>
+        public virtual string GetDisplayName(int hDeivce) {
+            if ((this.ocx == null)) {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string p0 = default(string);
+            p0 = ((string)(this.ocx.GetDisplayName(hDeivce)));
+            return p0;
+        }
+        
+        /// <summary>
+        /// bFlag is an integer flag rather than a bool, because it is forwarded exactly as the
+        /// hosted control's method declares it.
+        /// </summary>
+        public virtual int SetVideoFrameInfoReceived(int hDevice, int nControlID, int nMediaType, int bFlag) {
+            if ((this.ocx == null)) {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetVideoFrameInfoReceived", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int p0 = default(int);
+            p0 = ((int)(this.ocx.SetVideoFrameInfoReceived(hDevice, nControlID, nMediaType, bFlag)));
+            return p0;
+        }
+        
+        /// <summary>
+        /// Returns the recording start time as a raw integer. It uses the same integer form as the
+        /// tStart and tEnd arguments of StartAviBackup.
+        /// </summary>
+        public virtual int GetStartRecordingTime(int hDevice) {
+            if ((this.ocx == null)) {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetStartRecordingTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int p0 = default(int);
+            p0 = ((int)(this.ocx.GetStartRecordingTime(hDevice)));
+            return p0;
+        }
+        
+        /// <summary>
+        /// Counterpart of GetStartRecordingTime for the end of recording on the same device. It
+        /// uses the same integer time form.
+        /// </summary>
+        public virtual int GetEndRecordingTime(int hDevice) {
+            if ((this.ocx == null)) {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEndRecordingTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int p0 = default(int);
+            p0 = ((int)(this.ocx.GetEndRecordingTime(hDevice)));
+            return p0;
+        }
+    }
+}
