@@ -1134,5 +1134,86 @@ namespace XNSSDKDEVICELib
         [DispId(232)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern int GetResolutionInfo(int hDevice, int nCount, ref int pnVideoWidth, ref int pnVideoHeight, ref int pnVideoFrameRate);
+
+        /// <summary>
+        /// The events of _DXnsSdkDeviceEvents_Event; like the methods, the runtime supplies their
+        /// accessors, which subscribe through the provider that the interface names.
+        /// </summary>
+        public virtual extern event _DXnsSdkDeviceEvents_OnControlLocalNameChangedEventHandler OnControlLocalNameChanged;
+        public virtual extern event _DXnsSdkDeviceEvents_OnDeviceDetectedEventHandler OnDeviceDetected;
+        public virtual extern event _DXnsSdkDeviceEvents_OnConnectFailedEventHandler OnConnectFailed;
+        public virtual extern event _DXnsSdkDeviceEvents_OnSearchCalendarEventHandler OnSearchCalendar;
+        public virtual extern event _DXnsSdkDeviceEvents_OnSearchDayEventHandler OnSearchDay;
+        public virtual extern event _DXnsSdkDeviceEvents_OnGetPresetListEventHandler OnGetPresetList;
+        public virtual extern event _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEventHandler OnUploadSoftwareProgress;
+        public virtual extern event _DXnsSdkDeviceEvents_OnImportConfigProgressEventHandler OnImportConfigProgress;
+        public virtual extern event _DXnsSdkDeviceEvents_OnExportConfigProgressEventHandler OnExportConfigProgress;
+        public virtual extern event _DXnsSdkDeviceEvents_OnDeviceStatusChangedEventHandler OnDeviceStatusChanged;
+        public virtual extern event _DXnsSdkDeviceEvents_OnControlStatusChangedEventHandler OnControlStatusChanged;
+        public virtual extern event _DXnsSdkDeviceEvents_OnControlCapabilityChangedEventHandler OnControlCapabilityChanged;
+        public virtual extern event _DXnsSdkDeviceEvents_OnMotionEventEventHandler OnMotionEvent;
+        public virtual extern event _DXnsSdkDeviceEvents_OnSensorEventEventHandler OnSensorEvent;
+        public virtual extern event _DXnsSdkDeviceEvents_OnVideoLossEventEventHandler OnVideoLossEvent;
+        public virtual extern event _DXnsSdkDeviceEvents_OnHDDFailedEventHandler OnHDDFailed;
+        public virtual extern event _DXnsSdkDeviceEvents_OnHDDFulledEventHandler OnHDDFulled;
+        public virtual extern event _DXnsSdkDeviceEvents_OnPasswordChangedEventHandler OnPasswordChanged;
+        public virtual extern event _DXnsSdkDeviceEvents_OnBackupProgressEventHandler OnBackupProgress;
+        public virtual extern event _DXnsSdkDeviceEvents_OnNewMediaEventHandler OnNewMedia;
+        public virtual extern event _DXnsSdkDeviceEvents_OnFanBrokenEventHandler OnFanBroken;
+        public virtual extern event _DXnsSdkDeviceEvents_OnPtzControlFailedEventHandler OnPtzControlFailed;
+        public virtual extern event _DXnsSdkDeviceEvents_OnAlarmOutControlFailedEventHandler OnAlarmOutControlFailed;
+        public virtual extern event _DXnsSdkDeviceEvents_OnControlRemoteNameChangedEventHandler OnControlRemoteNameChanged;
+        public virtual extern event _DXnsSdkDeviceEvents_OnGetMotionGridEventHandler OnGetMotionGrid;
+        public virtual extern event _DXnsSdkDeviceEvents_OnMotionSearchEventHandler OnMotionSearch;
+        public virtual extern event _DXnsSdkDeviceEvents_OnCallbackEventEventHandler OnCallbackEvent;
+        public virtual extern event _DXnsSdkDeviceEvents_OnRecvSerialDataEventHandler OnRecvSerialData;
+        public virtual extern event _DXnsSdkDeviceEvents_OnTalkFailedEventHandler OnTalkFailed;
+        public virtual extern event _DXnsSdkDeviceEvents_OnIvOccurEventEventHandler OnIvOccurEvent;
+        public virtual extern event _DXnsSdkDeviceEvents_OnGetPtzPosEventHandler OnGetPtzPos;
+        public virtual extern event _DXnsSdkDeviceEvents_OnAreaZoomMovingEventHandler OnAreaZoomMoving;
+        public virtual extern event _DXnsSdkDeviceEvents_OnSearchOverLapEventHandler OnSearchOverLap;
+        public virtual extern event _DXnsSdkDeviceEvents_OnSearchPosListEventHandler OnSearchPosList;
+        public virtual extern event _DXnsSdkDeviceEvents_OnEndSearchPosEventHandler OnEndSearchPos;
+        public virtual extern event _DXnsSdkDeviceEvents_OnGetPtzPosSpeedEventHandler OnGetPtzPosSpeed;
+        public virtual extern event _DXnsSdkDeviceEvents_OnPowerRestartEventHandler OnPowerRestart;
+        public virtual extern event _DXnsSdkDeviceEvents_OnGetHPtzListEventHandler OnGetHPtzList;
+        public virtual extern event _DXnsSdkDeviceEvents_OnDeviceDetected2EventHandler OnDeviceDetected2;
+        public virtual extern event _DXnsSdkDeviceEvents_OnDeviceInstalledEventHandler OnDeviceInstalled;
+        public virtual extern event _DXnsSdkDeviceEvents_OnRecordingErrorEventEventHandler OnRecordingErrorEvent;
+        public virtual extern event _DXnsSdkDeviceEvents_OnGetBandwidthEventHandler OnGetBandwidth;
+        public virtual extern event _DXnsSdkDeviceEvents_OnFanStatusChangedEventHandler OnFanStatusChanged;
+        public virtual extern event _DXnsSdkDeviceEvents_OnVideoFrameInfoReceivedEventHandler OnVideoFrameInfoReceived;
+        public virtual extern event _DXnsSdkDeviceEvents_OnHDDNumChangedEventHandler OnHDDNumChanged;
+        public virtual extern event _DXnsSdkDeviceEvents_OnGetStartRecordingTimeEventHandler OnGetStartRecordingTime;
+        public virtual extern event _DXnsSdkDeviceEvents_OnGetEndRecordingTimeEventHandler OnGetEndRecordingTime;
+        public virtual extern event _DXnsSdkDeviceEvents_OnRecordingStatusChangedEventHandler OnRecordingStatusChanged;
+        public virtual extern event _DXnsSdkDeviceEvents_OnNtpServerConnFailedEventHandler OnNtpServerConnFailed;
+        public virtual extern event _DXnsSdkDeviceEvents_OnCPUHighConsumptionEventHandler OnCPUHighConsumption;
+        public virtual extern event _DXnsSdkDeviceEvents_OnRAMHighConsumptionEventHandler OnRAMHighConsumption;
+        public virtual extern event _DXnsSdkDeviceEvents_OnVideoLossEndEventHandler OnVideoLossEnd;
+        public virtual extern event _DXnsSdkDeviceEvents_OnShutDownEventHandler OnShutDown;
+        public virtual extern event _DXnsSdkDeviceEvents_OnGetPermissionCapacityEventHandler OnGetPermissionCapacity;
+        public virtual extern event _DXnsSdkDeviceEvents_OnGetPermissionEventHandler OnGetPermission;
+        public virtual extern event _DXnsSdkDeviceEvents_OnSetPermissionEventHandler OnSetPermission;
+        public virtual extern event _DXnsSdkDeviceEvents_OnDeviceDetected3EventHandler OnDeviceDetected3;
+        public virtual extern event _DXnsSdkDeviceEvents_OnTrackingEventChangedEventHandler OnTrackingEventChanged;
+        public virtual extern event _DXnsSdkDeviceEvents_OnFaceDetectionEventChangedEventHandler OnFaceDetectionEventChanged;
+        public virtual extern event _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler OnAudioDetectionEventChanged;
+        public virtual extern event _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler OnAMDEventChanged;
+        public virtual extern event _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler OnSystemEventChanged;
+        public virtual extern event _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler OnHDDHighTemperature;
+        public virtual extern event _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler OnChangeDeviceAdminPassword;
+        public virtual extern event _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler OnDeviceLogBackup;
+        public virtual extern event _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler OnEndDeviceLogBackup;
+        public virtual extern event _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler OnGetPtzPosNormalize;
+        public virtual extern event _DXnsSdkDeviceEvents_OnTextOccurEventHandler OnTextOccur;
+        public virtual extern event _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler OnSearchTextCalendar;
+        public virtual extern event _DXnsSdkDeviceEvents_OnSearchTextListEventHandler OnSearchTextList;
+        public virtual extern event _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler OnEndSearchText;
+        public virtual extern event _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler OnGetTemperature;
+        public virtual extern event _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler OnGetThermalAlarm;
+        public virtual extern event _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler OnGetResolutionCount;
+        public virtual extern event _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler OnGetNtpInformation;
+        public virtual extern event _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler OnSetNtpInformation;
     }
 }
