@@ -11,7 +11,7 @@ namespace AxXNSSDKDEVICELib {
                 // The field is read once outside the loop. Every retry then reuses the value
                 // returned by CompareExchange instead of reading the field again, so each pass
                 // works from one consistent snapshot.
-                _DXnsSdkDeviceEvents_OnPasswordChangedEventHandler currentHandler = this.s;
+                _DXnsSdkDeviceEvents_OnPasswordChangedEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnPasswordChangedEvent;
                 // The loop finishes once a swap succeeds. Under contention a thread may rebuild
                 // the list several times, but no update is lost. For example, if two threads add A
                 // and B at the same time, the final list holds both.
@@ -25,7 +25,7 @@ namespace AxXNSSDKDEVICELib {
                     // this pass started from. It always returns what the field held at that
                     // moment, so a mismatch means another thread changed the subscriber list in
                     // between, and the loop retries from that newer value.
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.s, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnPasswordChangedEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
@@ -33,7 +33,7 @@ namespace AxXNSSDKDEVICELib {
                 _DXnsSdkDeviceEvents_OnPasswordChangedEventHandler oldHandler;
                 // Remove uses the same retry pattern as add. A plain read-modify-write here could
                 // overwrite a handler that another thread added at the same moment.
-                _DXnsSdkDeviceEvents_OnPasswordChangedEventHandler currentHandler = this.s;
+                _DXnsSdkDeviceEvents_OnPasswordChangedEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnPasswordChangedEvent;
                 do {
                     oldHandler = currentHandler;
                     // Delegate.Remove takes out only the last matching occurrence. Removing a
@@ -41,7 +41,7 @@ namespace AxXNSSDKDEVICELib {
                     // last subscriber leaves null, so whoever raises the event has to allow for a
                     // null field.
                     _DXnsSdkDeviceEvents_OnPasswordChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnPasswordChangedEventHandler)(System.Delegate.Remove(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.s, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnPasswordChangedEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
@@ -54,26 +54,26 @@ namespace AxXNSSDKDEVICELib {
         public event _DXnsSdkDeviceEvents_OnBackupProgressEventHandler OnBackupProgress {
             add {
                 _DXnsSdkDeviceEvents_OnBackupProgressEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnBackupProgressEventHandler currentHandler = this.t;
+                _DXnsSdkDeviceEvents_OnBackupProgressEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnBackupProgressEvent;
                 do {
                     oldHandler = currentHandler;
                     // Combine puts the new handler at the end, so handlers run in the order they
                     // were subscribed.
                     _DXnsSdkDeviceEvents_OnBackupProgressEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnBackupProgressEventHandler)(System.Delegate.Combine(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.t, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnBackupProgressEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
             remove {
                 _DXnsSdkDeviceEvents_OnBackupProgressEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnBackupProgressEventHandler currentHandler = this.t;
+                _DXnsSdkDeviceEvents_OnBackupProgressEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnBackupProgressEvent;
                 do {
                     oldHandler = currentHandler;
                     // Any thread that has already read the old list still invokes it after this
                     // swap. A handler removed here can therefore still be called once by a
                     // notification already in progress.
                     _DXnsSdkDeviceEvents_OnBackupProgressEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnBackupProgressEventHandler)(System.Delegate.Remove(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.t, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnBackupProgressEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
@@ -86,23 +86,23 @@ namespace AxXNSSDKDEVICELib {
         public event _DXnsSdkDeviceEvents_OnNewMediaEventHandler OnNewMedia {
             add {
                 _DXnsSdkDeviceEvents_OnNewMediaEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnNewMediaEventHandler currentHandler = this.u;
+                _DXnsSdkDeviceEvents_OnNewMediaEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnNewMediaEvent;
                 do {
                     oldHandler = currentHandler;
                     // A null value passed to Combine leaves the list unchanged, so subscribing
                     // null does nothing.
                     _DXnsSdkDeviceEvents_OnNewMediaEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnNewMediaEventHandler)(System.Delegate.Combine(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.u, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnNewMediaEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
             remove {
                 _DXnsSdkDeviceEvents_OnNewMediaEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnNewMediaEventHandler currentHandler = this.u;
+                _DXnsSdkDeviceEvents_OnNewMediaEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnNewMediaEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnNewMediaEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnNewMediaEventHandler)(System.Delegate.Remove(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.u, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnNewMediaEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
@@ -115,21 +115,21 @@ namespace AxXNSSDKDEVICELib {
         public event _DXnsSdkDeviceEvents_OnFanBrokenEventHandler OnFanBroken {
             add {
                 _DXnsSdkDeviceEvents_OnFanBrokenEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnFanBrokenEventHandler currentHandler = this.v;
+                _DXnsSdkDeviceEvents_OnFanBrokenEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnFanBrokenEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnFanBrokenEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnFanBrokenEventHandler)(System.Delegate.Combine(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.v, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnFanBrokenEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
             remove {
                 _DXnsSdkDeviceEvents_OnFanBrokenEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnFanBrokenEventHandler currentHandler = this.v;
+                _DXnsSdkDeviceEvents_OnFanBrokenEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnFanBrokenEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnFanBrokenEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnFanBrokenEventHandler)(System.Delegate.Remove(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.v, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnFanBrokenEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
@@ -142,21 +142,21 @@ namespace AxXNSSDKDEVICELib {
         public event _DXnsSdkDeviceEvents_OnPtzControlFailedEventHandler OnPtzControlFailed {
             add {
                 _DXnsSdkDeviceEvents_OnPtzControlFailedEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnPtzControlFailedEventHandler currentHandler = this.w;
+                _DXnsSdkDeviceEvents_OnPtzControlFailedEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnPtzControlFailedEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnPtzControlFailedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnPtzControlFailedEventHandler)(System.Delegate.Combine(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.w, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnPtzControlFailedEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
             remove {
                 _DXnsSdkDeviceEvents_OnPtzControlFailedEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnPtzControlFailedEventHandler currentHandler = this.w;
+                _DXnsSdkDeviceEvents_OnPtzControlFailedEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnPtzControlFailedEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnPtzControlFailedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnPtzControlFailedEventHandler)(System.Delegate.Remove(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.w, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnPtzControlFailedEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
@@ -169,21 +169,21 @@ namespace AxXNSSDKDEVICELib {
         public event _DXnsSdkDeviceEvents_OnAlarmOutControlFailedEventHandler OnAlarmOutControlFailed {
             add {
                 _DXnsSdkDeviceEvents_OnAlarmOutControlFailedEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnAlarmOutControlFailedEventHandler currentHandler = this.x;
+                _DXnsSdkDeviceEvents_OnAlarmOutControlFailedEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnAlarmOutControlFailedEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnAlarmOutControlFailedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnAlarmOutControlFailedEventHandler)(System.Delegate.Combine(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.x, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnAlarmOutControlFailedEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
             remove {
                 _DXnsSdkDeviceEvents_OnAlarmOutControlFailedEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnAlarmOutControlFailedEventHandler currentHandler = this.x;
+                _DXnsSdkDeviceEvents_OnAlarmOutControlFailedEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnAlarmOutControlFailedEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnAlarmOutControlFailedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnAlarmOutControlFailedEventHandler)(System.Delegate.Remove(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.x, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnAlarmOutControlFailedEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
@@ -196,21 +196,21 @@ namespace AxXNSSDKDEVICELib {
         public event _DXnsSdkDeviceEvents_OnControlRemoteNameChangedEventHandler OnControlRemoteNameChanged {
             add {
                 _DXnsSdkDeviceEvents_OnControlRemoteNameChangedEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnControlRemoteNameChangedEventHandler currentHandler = this.y;
+                _DXnsSdkDeviceEvents_OnControlRemoteNameChangedEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnControlRemoteNameChangedEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnControlRemoteNameChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnControlRemoteNameChangedEventHandler)(System.Delegate.Combine(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.y, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnControlRemoteNameChangedEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
             remove {
                 _DXnsSdkDeviceEvents_OnControlRemoteNameChangedEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnControlRemoteNameChangedEventHandler currentHandler = this.y;
+                _DXnsSdkDeviceEvents_OnControlRemoteNameChangedEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnControlRemoteNameChangedEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnControlRemoteNameChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnControlRemoteNameChangedEventHandler)(System.Delegate.Remove(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.y, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnControlRemoteNameChangedEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
@@ -223,21 +223,21 @@ namespace AxXNSSDKDEVICELib {
         public event _DXnsSdkDeviceEvents_OnGetMotionGridEventHandler OnGetMotionGrid {
             add {
                 _DXnsSdkDeviceEvents_OnGetMotionGridEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnGetMotionGridEventHandler currentHandler = this.z;
+                _DXnsSdkDeviceEvents_OnGetMotionGridEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnGetMotionGridEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnGetMotionGridEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnGetMotionGridEventHandler)(System.Delegate.Combine(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.z, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnGetMotionGridEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
             remove {
                 _DXnsSdkDeviceEvents_OnGetMotionGridEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnGetMotionGridEventHandler currentHandler = this.z;
+                _DXnsSdkDeviceEvents_OnGetMotionGridEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnGetMotionGridEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnGetMotionGridEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnGetMotionGridEventHandler)(System.Delegate.Remove(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.z, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnGetMotionGridEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
@@ -250,21 +250,21 @@ namespace AxXNSSDKDEVICELib {
         public event _DXnsSdkDeviceEvents_OnMotionSearchEventHandler OnMotionSearch {
             add {
                 _DXnsSdkDeviceEvents_OnMotionSearchEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnMotionSearchEventHandler currentHandler = this.aa;
+                _DXnsSdkDeviceEvents_OnMotionSearchEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnMotionSearchEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnMotionSearchEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnMotionSearchEventHandler)(System.Delegate.Combine(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.aa, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnMotionSearchEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
             remove {
                 _DXnsSdkDeviceEvents_OnMotionSearchEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnMotionSearchEventHandler currentHandler = this.aa;
+                _DXnsSdkDeviceEvents_OnMotionSearchEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnMotionSearchEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnMotionSearchEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnMotionSearchEventHandler)(System.Delegate.Remove(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.aa, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnMotionSearchEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
@@ -277,21 +277,21 @@ namespace AxXNSSDKDEVICELib {
         public event _DXnsSdkDeviceEvents_OnCallbackEventEventHandler OnCallbackEvent {
             add {
                 _DXnsSdkDeviceEvents_OnCallbackEventEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnCallbackEventEventHandler currentHandler = this.ab;
+                _DXnsSdkDeviceEvents_OnCallbackEventEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnCallbackEventEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnCallbackEventEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnCallbackEventEventHandler)(System.Delegate.Combine(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.ab, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnCallbackEventEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
             remove {
                 _DXnsSdkDeviceEvents_OnCallbackEventEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnCallbackEventEventHandler currentHandler = this.ab;
+                _DXnsSdkDeviceEvents_OnCallbackEventEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnCallbackEventEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnCallbackEventEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnCallbackEventEventHandler)(System.Delegate.Remove(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.ab, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnCallbackEventEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
@@ -304,21 +304,21 @@ namespace AxXNSSDKDEVICELib {
         public event _DXnsSdkDeviceEvents_OnRecvSerialDataEventHandler OnRecvSerialData {
             add {
                 _DXnsSdkDeviceEvents_OnRecvSerialDataEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnRecvSerialDataEventHandler currentHandler = this.ac;
+                _DXnsSdkDeviceEvents_OnRecvSerialDataEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnRecvSerialDataEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnRecvSerialDataEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnRecvSerialDataEventHandler)(System.Delegate.Combine(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.ac, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnRecvSerialDataEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
             remove {
                 _DXnsSdkDeviceEvents_OnRecvSerialDataEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnRecvSerialDataEventHandler currentHandler = this.ac;
+                _DXnsSdkDeviceEvents_OnRecvSerialDataEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnRecvSerialDataEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnRecvSerialDataEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnRecvSerialDataEventHandler)(System.Delegate.Remove(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.ac, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnRecvSerialDataEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
@@ -331,21 +331,21 @@ namespace AxXNSSDKDEVICELib {
         public event _DXnsSdkDeviceEvents_OnTalkFailedEventHandler OnTalkFailed {
             add {
                 _DXnsSdkDeviceEvents_OnTalkFailedEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnTalkFailedEventHandler currentHandler = this.ad;
+                _DXnsSdkDeviceEvents_OnTalkFailedEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnTalkFailedEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnTalkFailedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnTalkFailedEventHandler)(System.Delegate.Combine(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.ad, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnTalkFailedEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
             remove {
                 _DXnsSdkDeviceEvents_OnTalkFailedEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnTalkFailedEventHandler currentHandler = this.ad;
+                _DXnsSdkDeviceEvents_OnTalkFailedEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnTalkFailedEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnTalkFailedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnTalkFailedEventHandler)(System.Delegate.Remove(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.ad, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnTalkFailedEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
@@ -358,21 +358,21 @@ namespace AxXNSSDKDEVICELib {
         public event _DXnsSdkDeviceEvents_OnIvOccurEventEventHandler OnIvOccurEvent {
             add {
                 _DXnsSdkDeviceEvents_OnIvOccurEventEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnIvOccurEventEventHandler currentHandler = this.ae;
+                _DXnsSdkDeviceEvents_OnIvOccurEventEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnIvOccurEventEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnIvOccurEventEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnIvOccurEventEventHandler)(System.Delegate.Combine(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.ae, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnIvOccurEventEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
             remove {
                 _DXnsSdkDeviceEvents_OnIvOccurEventEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnIvOccurEventEventHandler currentHandler = this.ae;
+                _DXnsSdkDeviceEvents_OnIvOccurEventEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnIvOccurEventEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnIvOccurEventEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnIvOccurEventEventHandler)(System.Delegate.Remove(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.ae, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnIvOccurEventEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
@@ -385,21 +385,21 @@ namespace AxXNSSDKDEVICELib {
         public event _DXnsSdkDeviceEvents_OnGetPtzPosEventHandler OnGetPtzPos {
             add {
                 _DXnsSdkDeviceEvents_OnGetPtzPosEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnGetPtzPosEventHandler currentHandler = this.af;
+                _DXnsSdkDeviceEvents_OnGetPtzPosEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnGetPtzPosEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnGetPtzPosEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnGetPtzPosEventHandler)(System.Delegate.Combine(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.af, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnGetPtzPosEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
             remove {
                 _DXnsSdkDeviceEvents_OnGetPtzPosEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnGetPtzPosEventHandler currentHandler = this.af;
+                _DXnsSdkDeviceEvents_OnGetPtzPosEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnGetPtzPosEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnGetPtzPosEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnGetPtzPosEventHandler)(System.Delegate.Remove(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.af, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnGetPtzPosEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
@@ -412,21 +412,21 @@ namespace AxXNSSDKDEVICELib {
         public event _DXnsSdkDeviceEvents_OnAreaZoomMovingEventHandler OnAreaZoomMoving {
             add {
                 _DXnsSdkDeviceEvents_OnAreaZoomMovingEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnAreaZoomMovingEventHandler currentHandler = this.ag;
+                _DXnsSdkDeviceEvents_OnAreaZoomMovingEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnAreaZoomMovingEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnAreaZoomMovingEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnAreaZoomMovingEventHandler)(System.Delegate.Combine(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.ag, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnAreaZoomMovingEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
             remove {
                 _DXnsSdkDeviceEvents_OnAreaZoomMovingEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnAreaZoomMovingEventHandler currentHandler = this.ag;
+                _DXnsSdkDeviceEvents_OnAreaZoomMovingEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnAreaZoomMovingEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnAreaZoomMovingEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnAreaZoomMovingEventHandler)(System.Delegate.Remove(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.ag, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnAreaZoomMovingEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
@@ -438,21 +438,21 @@ namespace AxXNSSDKDEVICELib {
         public event _DXnsSdkDeviceEvents_OnSearchOverLapEventHandler OnSearchOverLap {
             add {
                 _DXnsSdkDeviceEvents_OnSearchOverLapEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnSearchOverLapEventHandler currentHandler = this.ah;
+                _DXnsSdkDeviceEvents_OnSearchOverLapEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnSearchOverLapEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnSearchOverLapEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnSearchOverLapEventHandler)(System.Delegate.Combine(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.ah, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnSearchOverLapEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
             remove {
                 _DXnsSdkDeviceEvents_OnSearchOverLapEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnSearchOverLapEventHandler currentHandler = this.ah;
+                _DXnsSdkDeviceEvents_OnSearchOverLapEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnSearchOverLapEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnSearchOverLapEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnSearchOverLapEventHandler)(System.Delegate.Remove(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.ah, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnSearchOverLapEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
@@ -465,21 +465,21 @@ namespace AxXNSSDKDEVICELib {
         public event _DXnsSdkDeviceEvents_OnSearchPosListEventHandler OnSearchPosList {
             add {
                 _DXnsSdkDeviceEvents_OnSearchPosListEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnSearchPosListEventHandler currentHandler = this.ai;
+                _DXnsSdkDeviceEvents_OnSearchPosListEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnSearchPosListEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnSearchPosListEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnSearchPosListEventHandler)(System.Delegate.Combine(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.ai, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnSearchPosListEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
             remove {
                 _DXnsSdkDeviceEvents_OnSearchPosListEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnSearchPosListEventHandler currentHandler = this.ai;
+                _DXnsSdkDeviceEvents_OnSearchPosListEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnSearchPosListEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnSearchPosListEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnSearchPosListEventHandler)(System.Delegate.Remove(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.ai, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnSearchPosListEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
@@ -492,21 +492,21 @@ namespace AxXNSSDKDEVICELib {
         public event _DXnsSdkDeviceEvents_OnEndSearchPosEventHandler OnEndSearchPos {
             add {
                 _DXnsSdkDeviceEvents_OnEndSearchPosEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnEndSearchPosEventHandler currentHandler = this.aj;
+                _DXnsSdkDeviceEvents_OnEndSearchPosEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnEndSearchPosEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnEndSearchPosEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnEndSearchPosEventHandler)(System.Delegate.Combine(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.aj, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnEndSearchPosEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
             remove {
                 _DXnsSdkDeviceEvents_OnEndSearchPosEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnEndSearchPosEventHandler currentHandler = this.aj;
+                _DXnsSdkDeviceEvents_OnEndSearchPosEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnEndSearchPosEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnEndSearchPosEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnEndSearchPosEventHandler)(System.Delegate.Remove(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.aj, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnEndSearchPosEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
@@ -519,21 +519,21 @@ namespace AxXNSSDKDEVICELib {
         public event _DXnsSdkDeviceEvents_OnGetPtzPosSpeedEventHandler OnGetPtzPosSpeed {
             add {
                 _DXnsSdkDeviceEvents_OnGetPtzPosSpeedEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnGetPtzPosSpeedEventHandler currentHandler = this.ak;
+                _DXnsSdkDeviceEvents_OnGetPtzPosSpeedEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnGetPtzPosSpeedEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnGetPtzPosSpeedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnGetPtzPosSpeedEventHandler)(System.Delegate.Combine(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.ak, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnGetPtzPosSpeedEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
             remove {
                 _DXnsSdkDeviceEvents_OnGetPtzPosSpeedEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnGetPtzPosSpeedEventHandler currentHandler = this.ak;
+                _DXnsSdkDeviceEvents_OnGetPtzPosSpeedEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnGetPtzPosSpeedEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnGetPtzPosSpeedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnGetPtzPosSpeedEventHandler)(System.Delegate.Remove(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.ak, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnGetPtzPosSpeedEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
@@ -546,21 +546,21 @@ namespace AxXNSSDKDEVICELib {
         public event _DXnsSdkDeviceEvents_OnPowerRestartEventHandler OnPowerRestart {
             add {
                 _DXnsSdkDeviceEvents_OnPowerRestartEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnPowerRestartEventHandler currentHandler = this.al;
+                _DXnsSdkDeviceEvents_OnPowerRestartEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnPowerRestartEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnPowerRestartEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnPowerRestartEventHandler)(System.Delegate.Combine(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.al, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnPowerRestartEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
             remove {
                 _DXnsSdkDeviceEvents_OnPowerRestartEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnPowerRestartEventHandler currentHandler = this.al;
+                _DXnsSdkDeviceEvents_OnPowerRestartEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnPowerRestartEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnPowerRestartEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnPowerRestartEventHandler)(System.Delegate.Remove(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.al, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnPowerRestartEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
@@ -573,21 +573,21 @@ namespace AxXNSSDKDEVICELib {
         public event _DXnsSdkDeviceEvents_OnGetHPtzListEventHandler OnGetHPtzList {
             add {
                 _DXnsSdkDeviceEvents_OnGetHPtzListEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnGetHPtzListEventHandler currentHandler = this.am;
+                _DXnsSdkDeviceEvents_OnGetHPtzListEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnGetHPtzListEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnGetHPtzListEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnGetHPtzListEventHandler)(System.Delegate.Combine(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.am, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnGetHPtzListEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }
             remove {
                 _DXnsSdkDeviceEvents_OnGetHPtzListEventHandler oldHandler;
-                _DXnsSdkDeviceEvents_OnGetHPtzListEventHandler currentHandler = this.am;
+                _DXnsSdkDeviceEvents_OnGetHPtzListEventHandler currentHandler = this._DXnsSdkDeviceEvents_OnGetHPtzListEvent;
                 do {
                     oldHandler = currentHandler;
                     _DXnsSdkDeviceEvents_OnGetHPtzListEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnGetHPtzListEventHandler)(System.Delegate.Remove(oldHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.am, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnGetHPtzListEvent, newHandler, oldHandler);
                 }
                 while ((object)currentHandler != (object)oldHandler);
             }

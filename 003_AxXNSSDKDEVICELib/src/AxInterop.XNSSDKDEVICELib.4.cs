@@ -17,7 +17,7 @@ namespace AxXNSSDKDEVICELib {
                 _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler eh2;
                 // The stored handler list is read once before the loop. Each retry then reuses the
                 // value that CompareExchange returned, so the field is not read again.
-                eh = this.bj;
+                eh = this._DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEvent;
                 do {
                     eh2 = eh;
                     // Delegate.Combine never changes eh2. It returns a new invocation list with
@@ -31,7 +31,7 @@ namespace AxXNSSDKDEVICELib {
                     // in between, the returned value differs from eh2, and the loop rebuilds from
                     // that newer list. This way no concurrent change is lost, and no lock is
                     // taken.
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler>(ref this.bj, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler>(ref this._DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
@@ -40,7 +40,7 @@ namespace AxXNSSDKDEVICELib {
                 _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler eh2;
                 // The starting snapshot for removal. It may already be stale by the time
                 // CompareExchange runs, and the loop handles that case.
-                eh = this.bj;
+                eh = this._DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEvent;
                 do {
                     eh2 = eh;
                     // Delegate.Remove takes out the last occurrence of value, so a handler added
@@ -51,7 +51,7 @@ namespace AxXNSSDKDEVICELib {
                     // The same compare-and-swap retry as in add. A removal that races with an add
                     // on another thread is retried against the newer list, so neither change
                     // overwrites the other.
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler>(ref this.bj, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler>(ref this._DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
@@ -61,22 +61,22 @@ namespace AxXNSSDKDEVICELib {
             add {
                 _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler eh;
                 _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler eh2;
-                eh = this.bk;
+                eh = this._DXnsSdkDeviceEvents_OnAMDEventChangedEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler>(ref this.bk, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler>(ref this._DXnsSdkDeviceEvents_OnAMDEventChangedEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler eh;
                 _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler eh2;
-                eh = this.bk;
+                eh = this._DXnsSdkDeviceEvents_OnAMDEventChangedEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler>(ref this.bk, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler>(ref this._DXnsSdkDeviceEvents_OnAMDEventChangedEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
@@ -86,22 +86,22 @@ namespace AxXNSSDKDEVICELib {
             add {
                 _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler eh;
                 _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler eh2;
-                eh = this.bl;
+                eh = this._DXnsSdkDeviceEvents_OnSystemEventChangedEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler>(ref this.bl, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler>(ref this._DXnsSdkDeviceEvents_OnSystemEventChangedEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler eh;
                 _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler eh2;
-                eh = this.bl;
+                eh = this._DXnsSdkDeviceEvents_OnSystemEventChangedEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler>(ref this.bl, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler>(ref this._DXnsSdkDeviceEvents_OnSystemEventChangedEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
@@ -111,22 +111,22 @@ namespace AxXNSSDKDEVICELib {
             add {
                 _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler eh;
                 _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler eh2;
-                eh = this.bm;
+                eh = this._DXnsSdkDeviceEvents_OnHDDHighTemperatureEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler>(ref this.bm, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler>(ref this._DXnsSdkDeviceEvents_OnHDDHighTemperatureEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler eh;
                 _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler eh2;
-                eh = this.bm;
+                eh = this._DXnsSdkDeviceEvents_OnHDDHighTemperatureEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler>(ref this.bm, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler>(ref this._DXnsSdkDeviceEvents_OnHDDHighTemperatureEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
@@ -136,22 +136,22 @@ namespace AxXNSSDKDEVICELib {
             add {
                 _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler eh;
                 _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler eh2;
-                eh = this.bn;
+                eh = this._DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler>(ref this.bn, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler>(ref this._DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler eh;
                 _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler eh2;
-                eh = this.bn;
+                eh = this._DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler>(ref this.bn, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler>(ref this._DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
@@ -161,22 +161,22 @@ namespace AxXNSSDKDEVICELib {
             add {
                 _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler eh;
                 _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler eh2;
-                eh = this.bo;
+                eh = this._DXnsSdkDeviceEvents_OnDeviceLogBackupEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler>(ref this.bo, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler>(ref this._DXnsSdkDeviceEvents_OnDeviceLogBackupEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler eh;
                 _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler eh2;
-                eh = this.bo;
+                eh = this._DXnsSdkDeviceEvents_OnDeviceLogBackupEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler>(ref this.bo, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler>(ref this._DXnsSdkDeviceEvents_OnDeviceLogBackupEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
@@ -186,22 +186,22 @@ namespace AxXNSSDKDEVICELib {
             add {
                 _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler eh;
                 _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler eh2;
-                eh = this.bp;
+                eh = this._DXnsSdkDeviceEvents_OnEndDeviceLogBackupEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler>(ref this.bp, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler>(ref this._DXnsSdkDeviceEvents_OnEndDeviceLogBackupEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler eh;
                 _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler eh2;
-                eh = this.bp;
+                eh = this._DXnsSdkDeviceEvents_OnEndDeviceLogBackupEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler>(ref this.bp, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler>(ref this._DXnsSdkDeviceEvents_OnEndDeviceLogBackupEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
@@ -211,22 +211,22 @@ namespace AxXNSSDKDEVICELib {
             add {
                 _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler eh;
                 _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler eh2;
-                eh = this.bq;
+                eh = this._DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler>(ref this.bq, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler eh;
                 _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler eh2;
-                eh = this.bq;
+                eh = this._DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler>(ref this.bq, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
@@ -236,22 +236,22 @@ namespace AxXNSSDKDEVICELib {
             add {
                 _DXnsSdkDeviceEvents_OnTextOccurEventHandler eh;
                 _DXnsSdkDeviceEvents_OnTextOccurEventHandler eh2;
-                eh = this.br;
+                eh = this._DXnsSdkDeviceEvents_OnTextOccurEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnTextOccurEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnTextOccurEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnTextOccurEventHandler>(ref this.br, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnTextOccurEventHandler>(ref this._DXnsSdkDeviceEvents_OnTextOccurEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnTextOccurEventHandler eh;
                 _DXnsSdkDeviceEvents_OnTextOccurEventHandler eh2;
-                eh = this.br;
+                eh = this._DXnsSdkDeviceEvents_OnTextOccurEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnTextOccurEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnTextOccurEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnTextOccurEventHandler>(ref this.br, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnTextOccurEventHandler>(ref this._DXnsSdkDeviceEvents_OnTextOccurEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
@@ -261,22 +261,22 @@ namespace AxXNSSDKDEVICELib {
             add {
                 _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler eh;
                 _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler eh2;
-                eh = this.bs;
+                eh = this._DXnsSdkDeviceEvents_OnSearchTextCalendarEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler>(ref this.bs, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler>(ref this._DXnsSdkDeviceEvents_OnSearchTextCalendarEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler eh;
                 _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler eh2;
-                eh = this.bs;
+                eh = this._DXnsSdkDeviceEvents_OnSearchTextCalendarEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler>(ref this.bs, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler>(ref this._DXnsSdkDeviceEvents_OnSearchTextCalendarEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
@@ -286,22 +286,22 @@ namespace AxXNSSDKDEVICELib {
             add {
                 _DXnsSdkDeviceEvents_OnSearchTextListEventHandler eh;
                 _DXnsSdkDeviceEvents_OnSearchTextListEventHandler eh2;
-                eh = this.bt;
+                eh = this._DXnsSdkDeviceEvents_OnSearchTextListEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnSearchTextListEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSearchTextListEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSearchTextListEventHandler>(ref this.bt, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSearchTextListEventHandler>(ref this._DXnsSdkDeviceEvents_OnSearchTextListEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnSearchTextListEventHandler eh;
                 _DXnsSdkDeviceEvents_OnSearchTextListEventHandler eh2;
-                eh = this.bt;
+                eh = this._DXnsSdkDeviceEvents_OnSearchTextListEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnSearchTextListEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSearchTextListEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSearchTextListEventHandler>(ref this.bt, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSearchTextListEventHandler>(ref this._DXnsSdkDeviceEvents_OnSearchTextListEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
@@ -311,22 +311,22 @@ namespace AxXNSSDKDEVICELib {
             add {
                 _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler eh;
                 _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler eh2;
-                eh = this.bu;
+                eh = this._DXnsSdkDeviceEvents_OnEndSearchTextEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnEndSearchTextEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnEndSearchTextEventHandler>(ref this.bu, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnEndSearchTextEventHandler>(ref this._DXnsSdkDeviceEvents_OnEndSearchTextEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler eh;
                 _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler eh2;
-                eh = this.bu;
+                eh = this._DXnsSdkDeviceEvents_OnEndSearchTextEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnEndSearchTextEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnEndSearchTextEventHandler>(ref this.bu, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnEndSearchTextEventHandler>(ref this._DXnsSdkDeviceEvents_OnEndSearchTextEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
@@ -336,22 +336,22 @@ namespace AxXNSSDKDEVICELib {
             add {
                 _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler eh;
                 _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler eh2;
-                eh = this.bv;
+                eh = this._DXnsSdkDeviceEvents_OnGetTemperatureEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetTemperatureEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetTemperatureEventHandler>(ref this.bv, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetTemperatureEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetTemperatureEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler eh;
                 _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler eh2;
-                eh = this.bv;
+                eh = this._DXnsSdkDeviceEvents_OnGetTemperatureEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetTemperatureEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetTemperatureEventHandler>(ref this.bv, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetTemperatureEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetTemperatureEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
@@ -361,22 +361,22 @@ namespace AxXNSSDKDEVICELib {
             add {
                 _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler eh;
                 _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler eh2;
-                eh = this.bw;
+                eh = this._DXnsSdkDeviceEvents_OnGetThermalAlarmEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler>(ref this.bw, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetThermalAlarmEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler eh;
                 _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler eh2;
-                eh = this.bw;
+                eh = this._DXnsSdkDeviceEvents_OnGetThermalAlarmEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler>(ref this.bw, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetThermalAlarmEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
@@ -386,22 +386,22 @@ namespace AxXNSSDKDEVICELib {
             add {
                 _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler eh;
                 _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler eh2;
-                eh = this.bx;
+                eh = this._DXnsSdkDeviceEvents_OnGetResolutionCountEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler>(ref this.bx, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetResolutionCountEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler eh;
                 _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler eh2;
-                eh = this.bx;
+                eh = this._DXnsSdkDeviceEvents_OnGetResolutionCountEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler>(ref this.bx, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetResolutionCountEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
@@ -411,22 +411,22 @@ namespace AxXNSSDKDEVICELib {
             add {
                 _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler eh;
                 _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler eh2;
-                eh = this.bz;
+                eh = this._DXnsSdkDeviceEvents_OnGetNtpInformationEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler>(ref this.bz, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetNtpInformationEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler eh;
                 _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler eh2;
-                eh = this.bz;
+                eh = this._DXnsSdkDeviceEvents_OnGetNtpInformationEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler>(ref this.bz, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetNtpInformationEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
@@ -436,22 +436,22 @@ namespace AxXNSSDKDEVICELib {
             add {
                 _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler eh;
                 _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler eh2;
-                eh = this.ca;
+                eh = this._DXnsSdkDeviceEvents_OnSetNtpInformationEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler>(ref this.ca, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler>(ref this._DXnsSdkDeviceEvents_OnSetNtpInformationEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler eh;
                 _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler eh2;
-                eh = this.ca;
+                eh = this._DXnsSdkDeviceEvents_OnSetNtpInformationEvent;
                 do {
                     eh2 = eh;
                     _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler>(ref this.ca, eh3, eh2);
+                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler>(ref this._DXnsSdkDeviceEvents_OnSetNtpInformationEvent, eh3, eh2);
                 }
                 while ((eh != eh2));
             }

@@ -16,8 +16,6 @@ using AxXNSSDKDEVICELib;
 
 namespace AxXNSSDKDEVICELib
 {
-	[System.Windows.Forms.AxHost.ClsidAttribute("{d3b78638-78ba-4587-88fe-0537a0825a72}")]
-	[System.ComponentModel.DesignTimeVisible(true), System.ComponentModel.DefaultEvent("OnControlLocalNameChanged")]
 	public  partial  class AxXnsSdkDevice : System.Windows.Forms.AxHost 
 	{		
 		/// <summary>
@@ -1005,33 +1003,33 @@ namespace AxXNSSDKDEVICELib
 		/// </summary>
 		internal void RaiseOnOnControlLocalNameChanged(object sender, _DXnsSdkDeviceEvents_OnControlLocalNameChangedEvent e)
 		{
-			if (OnOnControlLocalNameChanged != null)
-				OnOnControlLocalNameChanged(sender, e);
+			if (_DXnsSdkDeviceEvents_OnControlLocalNameChangedEvent != null)
+				_DXnsSdkDeviceEvents_OnControlLocalNameChangedEvent(sender, e);
 		}
 		internal void RaiseOnOnDeviceDetected(object sender, _DXnsSdkDeviceEvents_OnDeviceDetectedEvent e)
 		{
-			if (OnOnDeviceDetected != null)
-				OnOnDeviceDetected(sender, e);
+			if (_DXnsSdkDeviceEvents_OnDeviceDetectedEvent != null)
+				_DXnsSdkDeviceEvents_OnDeviceDetectedEvent(sender, e);
 		}
 		internal void RaiseOnOnConnectFailed(object sender, _DXnsSdkDeviceEvents_OnConnectFailedEvent e)
 		{
-			if (OnOnConnectFailed != null)
-				OnOnConnectFailed(sender, e);
+			if (_DXnsSdkDeviceEvents_OnConnectFailedEvent != null)
+				_DXnsSdkDeviceEvents_OnConnectFailedEvent(sender, e);
 		}
 		internal void RaiseOnOnSearchCalendar(object sender, _DXnsSdkDeviceEvents_OnSearchCalendarEvent e)
 		{
-			if (OnOnSearchCalendar != null)
-				OnOnSearchCalendar(sender, e);
+			if (_DXnsSdkDeviceEvents_OnSearchCalendarEvent != null)
+				_DXnsSdkDeviceEvents_OnSearchCalendarEvent(sender, e);
 		}
 		internal void RaiseOnOnSearchDay(object sender, _DXnsSdkDeviceEvents_OnSearchDayEvent e)
 		{
-			if (OnOnSearchDay != null)
-				OnOnSearchDay(sender, e);
+			if (_DXnsSdkDeviceEvents_OnSearchDayEvent != null)
+				_DXnsSdkDeviceEvents_OnSearchDayEvent(sender, e);
 		}
 		internal void RaiseOnOnGetPresetList(object sender, _DXnsSdkDeviceEvents_OnGetPresetListEvent e)
 		{
-			if (OnOnGetPresetList != null)
-				OnOnGetPresetList(sender, e);
+			if (_DXnsSdkDeviceEvents_OnGetPresetListEvent != null)
+				_DXnsSdkDeviceEvents_OnGetPresetListEvent(sender, e);
 		}
 		/// <summary>
 		/// The progress args are passed on as received, so handlers read the control's values from
@@ -1039,18 +1037,18 @@ namespace AxXNSSDKDEVICELib
 		/// </summary>
 		internal void RaiseOnOnUploadSoftwareProgress(object sender, _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEvent e)
 		{
-			if (OnOnUploadSoftwareProgress != null)
-				OnOnUploadSoftwareProgress(sender, e);
+			if (_DXnsSdkDeviceEvents_OnUploadSoftwareProgressEvent != null)
+				_DXnsSdkDeviceEvents_OnUploadSoftwareProgressEvent(sender, e);
 		}
 		internal void RaiseOnOnImportConfigProgress(object sender, _DXnsSdkDeviceEvents_OnImportConfigProgressEvent e)
 		{
-			if (OnOnImportConfigProgress != null)
-				OnOnImportConfigProgress(sender, e);
+			if (_DXnsSdkDeviceEvents_OnImportConfigProgressEvent != null)
+				_DXnsSdkDeviceEvents_OnImportConfigProgressEvent(sender, e);
 		}
 		internal void RaiseOnOnExportConfigProgress(object sender, _DXnsSdkDeviceEvents_OnExportConfigProgressEvent e)
 		{
-			if (OnOnExportConfigProgress != null)
-				OnOnExportConfigProgress(sender, e);
+			if (_DXnsSdkDeviceEvents_OnExportConfigProgressEvent != null)
+				_DXnsSdkDeviceEvents_OnExportConfigProgressEvent(sender, e);
 		}
 		/// <summary>
 		/// Device-level status changes arrive here, separate from the per-control changes relayed
@@ -1058,18 +1056,18 @@ namespace AxXNSSDKDEVICELib
 		/// </summary>
 		internal void RaiseOnOnDeviceStatusChanged(object sender, _DXnsSdkDeviceEvents_OnDeviceStatusChangedEvent e)
 		{
-			if (OnOnDeviceStatusChanged != null)
-				OnOnDeviceStatusChanged(sender, e);
+			if (_DXnsSdkDeviceEvents_OnDeviceStatusChangedEvent != null)
+				_DXnsSdkDeviceEvents_OnDeviceStatusChangedEvent(sender, e);
 		}
 		internal void RaiseOnOnControlStatusChanged(object sender, _DXnsSdkDeviceEvents_OnControlStatusChangedEvent e)
 		{
-			if (OnOnControlStatusChanged != null)
-				OnOnControlStatusChanged(sender, e);
+			if (_DXnsSdkDeviceEvents_OnControlStatusChangedEvent != null)
+				_DXnsSdkDeviceEvents_OnControlStatusChangedEvent(sender, e);
 		}
 		internal void RaiseOnOnControlCapabilityChanged(object sender, _DXnsSdkDeviceEvents_OnControlCapabilityChangedEvent e)
 		{
-			if (OnOnControlCapabilityChanged != null)
-				OnOnControlCapabilityChanged(sender, e);
+			if (_DXnsSdkDeviceEvents_OnControlCapabilityChangedEvent != null)
+				_DXnsSdkDeviceEvents_OnControlCapabilityChangedEvent(sender, e);
 		}
 		/// <summary>
 		/// The motion, sensor and video-loss relays share the same pattern, and each fires only its
@@ -1077,18 +1075,18 @@ namespace AxXNSSDKDEVICELib
 		/// </summary>
 		internal void RaiseOnOnMotionEvent(object sender, _DXnsSdkDeviceEvents_OnMotionEventEvent e)
 		{
-			if (OnOnMotionEvent != null)
-				OnOnMotionEvent(sender, e);
+			if (_DXnsSdkDeviceEvents_OnMotionEventEvent != null)
+				_DXnsSdkDeviceEvents_OnMotionEventEvent(sender, e);
 		}
 		internal void RaiseOnOnSensorEvent(object sender, _DXnsSdkDeviceEvents_OnSensorEventEvent e)
 		{
-			if (OnOnSensorEvent != null)
-				OnOnSensorEvent(sender, e);
+			if (_DXnsSdkDeviceEvents_OnSensorEventEvent != null)
+				_DXnsSdkDeviceEvents_OnSensorEventEvent(sender, e);
 		}
 		internal void RaiseOnOnVideoLossEvent(object sender, _DXnsSdkDeviceEvents_OnVideoLossEventEvent e)
 		{
-			if (OnOnVideoLossEvent != null)
-				OnOnVideoLossEvent(sender, e);
+			if (_DXnsSdkDeviceEvents_OnVideoLossEventEvent != null)
+				_DXnsSdkDeviceEvents_OnVideoLossEventEvent(sender, e);
 		}
 		/// <summary>
 		/// The hardware-condition relays below forward e unchanged; no state in this class is
@@ -1096,96 +1094,96 @@ namespace AxXNSSDKDEVICELib
 		/// </summary>
 		internal void RaiseOnOnHDDFailed(object sender, _DXnsSdkDeviceEvents_OnHDDFailedEvent e)
 		{
-			if (OnOnHDDFailed != null)
-				OnOnHDDFailed(sender, e);
+			if (_DXnsSdkDeviceEvents_OnHDDFailedEvent != null)
+				_DXnsSdkDeviceEvents_OnHDDFailedEvent(sender, e);
 		}
 		internal void RaiseOnOnHDDFulled(object sender, _DXnsSdkDeviceEvents_OnHDDFulledEvent e)
 		{
-			if (OnOnHDDFulled != null)
-				OnOnHDDFulled(sender, e);
+			if (_DXnsSdkDeviceEvents_OnHDDFulledEvent != null)
+				_DXnsSdkDeviceEvents_OnHDDFulledEvent(sender, e);
 		}
 		internal void RaiseOnOnPasswordChanged(object sender, _DXnsSdkDeviceEvents_OnPasswordChangedEvent e)
 		{
-			if (OnOnPasswordChanged != null)
-				OnOnPasswordChanged(sender, e);
+			if (_DXnsSdkDeviceEvents_OnPasswordChangedEvent != null)
+				_DXnsSdkDeviceEvents_OnPasswordChangedEvent(sender, e);
 		}
 		internal void RaiseOnOnBackupProgress(object sender, _DXnsSdkDeviceEvents_OnBackupProgressEvent e)
 		{
-			if (OnOnBackupProgress != null)
-				OnOnBackupProgress(sender, e);
+			if (_DXnsSdkDeviceEvents_OnBackupProgressEvent != null)
+				_DXnsSdkDeviceEvents_OnBackupProgressEvent(sender, e);
 		}
 		internal void RaiseOnOnNewMedia(object sender, _DXnsSdkDeviceEvents_OnNewMediaEvent e)
 		{
-			if (OnOnNewMedia != null)
-				OnOnNewMedia(sender, e);
+			if (_DXnsSdkDeviceEvents_OnNewMediaEvent != null)
+				_DXnsSdkDeviceEvents_OnNewMediaEvent(sender, e);
 		}
 		internal void RaiseOnOnFanBroken(object sender, _DXnsSdkDeviceEvents_OnFanBrokenEvent e)
 		{
-			if (OnOnFanBroken != null)
-				OnOnFanBroken(sender, e);
+			if (_DXnsSdkDeviceEvents_OnFanBrokenEvent != null)
+				_DXnsSdkDeviceEvents_OnFanBrokenEvent(sender, e);
 		}
 		internal void RaiseOnOnPtzControlFailed(object sender, _DXnsSdkDeviceEvents_OnPtzControlFailedEvent e)
 		{
-			if (OnOnPtzControlFailed != null)
-				OnOnPtzControlFailed(sender, e);
+			if (_DXnsSdkDeviceEvents_OnPtzControlFailedEvent != null)
+				_DXnsSdkDeviceEvents_OnPtzControlFailedEvent(sender, e);
 		}
 		internal void RaiseOnOnAlarmOutControlFailed(object sender, _DXnsSdkDeviceEvents_OnAlarmOutControlFailedEvent e)
 		{
-			if (OnOnAlarmOutControlFailed != null)
-				OnOnAlarmOutControlFailed(sender, e);
+			if (_DXnsSdkDeviceEvents_OnAlarmOutControlFailedEvent != null)
+				_DXnsSdkDeviceEvents_OnAlarmOutControlFailedEvent(sender, e);
 		}
 		internal void RaiseOnOnControlRemoteNameChanged(object sender, _DXnsSdkDeviceEvents_OnControlRemoteNameChangedEvent e)
 		{
-			if (OnOnControlRemoteNameChanged != null)
-				OnOnControlRemoteNameChanged(sender, e);
+			if (_DXnsSdkDeviceEvents_OnControlRemoteNameChangedEvent != null)
+				_DXnsSdkDeviceEvents_OnControlRemoteNameChangedEvent(sender, e);
 		}
 		internal void RaiseOnOnGetMotionGrid(object sender, _DXnsSdkDeviceEvents_OnGetMotionGridEvent e)
 		{
-			if (OnOnGetMotionGrid != null)
-				OnOnGetMotionGrid(sender, e);
+			if (_DXnsSdkDeviceEvents_OnGetMotionGridEvent != null)
+				_DXnsSdkDeviceEvents_OnGetMotionGridEvent(sender, e);
 		}
 		internal void RaiseOnOnMotionSearch(object sender, _DXnsSdkDeviceEvents_OnMotionSearchEvent e)
 		{
-			if (OnOnMotionSearch != null)
-				OnOnMotionSearch(sender, e);
+			if (_DXnsSdkDeviceEvents_OnMotionSearchEvent != null)
+				_DXnsSdkDeviceEvents_OnMotionSearchEvent(sender, e);
 		}
 		/// <summary>
 		/// OnOnCallbackEvent is relayed like the others; the wrapper does not inspect e.
 		/// </summary>
 		internal void RaiseOnOnCallbackEvent(object sender, _DXnsSdkDeviceEvents_OnCallbackEventEvent e)
 		{
-			if (OnOnCallbackEvent!= null)
-				OnOnCallbackEvent(sender, e);
+			if (_DXnsSdkDeviceEvents_OnCallbackEventEvent!= null)
+				_DXnsSdkDeviceEvents_OnCallbackEventEvent(sender, e);
 		}
 		internal void RaiseOnOnRecvSerialData(object sender, _DXnsSdkDeviceEvents_OnRecvSerialDataEvent e)
 		{
-			if (OnOnRecvSerialData!= null)
-				OnOnRecvSerialData(sender, e);
+			if (_DXnsSdkDeviceEvents_OnRecvSerialDataEvent!= null)
+				_DXnsSdkDeviceEvents_OnRecvSerialDataEvent(sender, e);
 		}
 		internal void RaiseOnOnTalkFailed(object sender, _DXnsSdkDeviceEvents_OnTalkFailedEvent e)
 		{
-			if (OnOnTalkFailed!= null)
-				OnOnTalkFailed(sender, e);
+			if (_DXnsSdkDeviceEvents_OnTalkFailedEvent!= null)
+				_DXnsSdkDeviceEvents_OnTalkFailedEvent(sender, e);
 		}
 		internal void RaiseOnOnIvOccurEvent(object sender, _DXnsSdkDeviceEvents_OnIvOccurEventEvent e)
 		{
-			if (OnOnIvOccurEvent!= null)
-				OnOnIvOccurEvent(sender, e);
+			if (_DXnsSdkDeviceEvents_OnIvOccurEventEvent!= null)
+				_DXnsSdkDeviceEvents_OnIvOccurEventEvent(sender, e);
 		}
 		internal void RaiseOnOnGetPtzPos(object sender, _DXnsSdkDeviceEvents_OnGetPtzPosEvent e)
 		{
-			if (OnOnGetPtzPos!= null)
-				OnOnGetPtzPos(sender, e);
+			if (_DXnsSdkDeviceEvents_OnGetPtzPosEvent!= null)
+				_DXnsSdkDeviceEvents_OnGetPtzPosEvent(sender, e);
 		}
 		internal void RaiseOnOnAreaZoomMoving(object sender, _DXnsSdkDeviceEvents_OnAreaZoomMovingEvent e)
 		{
-			if (OnOnAreaZoomMoving!= null)
-				OnOnAreaZoomMoving(sender, e);
+			if (_DXnsSdkDeviceEvents_OnAreaZoomMovingEvent!= null)
+				_DXnsSdkDeviceEvents_OnAreaZoomMovingEvent(sender, e);
 		}
 		internal void RaiseOnOnSearchOverLap(object sender, _DXnsSdkDeviceEvents_OnSearchOverLapEvent e)
 		{
-			if (OnOnSearchOverLap!= null)
-				OnOnSearchOverLap(sender, e);
+			if (_DXnsSdkDeviceEvents_OnSearchOverLapEvent!= null)
+				_DXnsSdkDeviceEvents_OnSearchOverLapEvent(sender, e);
 		}
 		/// <summary>
 		/// Position-search results and the end-of-search notice come through two separate events,
@@ -1193,28 +1191,28 @@ namespace AxXNSSDKDEVICELib
 		/// </summary>
 		internal void RaiseOnOnSearchPosList(object sender, _DXnsSdkDeviceEvents_OnSearchPosListEvent e)
 		{
-			if (OnOnSearchPosList!= null)
-				OnOnSearchPosList(sender, e);
+			if (_DXnsSdkDeviceEvents_OnSearchPosListEvent!= null)
+				_DXnsSdkDeviceEvents_OnSearchPosListEvent(sender, e);
 		}
 		internal void RaiseOnOnEndSearchPos(object sender, _DXnsSdkDeviceEvents_OnEndSearchPosEvent e)
 		{
-			if (OnOnEndSearchPos!= null)
-				OnOnEndSearchPos(sender, e);
+			if (_DXnsSdkDeviceEvents_OnEndSearchPosEvent!= null)
+				_DXnsSdkDeviceEvents_OnEndSearchPosEvent(sender, e);
 		}
 		internal void RaiseOnOnGetPtzPosSpeed(object sender, _DXnsSdkDeviceEvents_OnGetPtzPosSpeedEvent e)
 		{
-			if (OnOnGetPtzPosSpeed!= null)
-				OnOnGetPtzPosSpeed(sender, e);
+			if (_DXnsSdkDeviceEvents_OnGetPtzPosSpeedEvent!= null)
+				_DXnsSdkDeviceEvents_OnGetPtzPosSpeedEvent(sender, e);
 		}
 		internal void RaiseOnOnPowerRestart(object sender, _DXnsSdkDeviceEvents_OnPowerRestartEvent e)
 		{
-			if (OnOnPowerRestart!= null)
-				OnOnPowerRestart(sender, e);
+			if (_DXnsSdkDeviceEvents_OnPowerRestartEvent!= null)
+				_DXnsSdkDeviceEvents_OnPowerRestartEvent(sender, e);
 		}
 		internal void RaiseOnOnGetHPtzList(object sender, _DXnsSdkDeviceEvents_OnGetHPtzListEvent e)
 		{
-			if (OnOnGetHPtzList!= null)
-				OnOnGetHPtzList(sender, e);
+			if (_DXnsSdkDeviceEvents_OnGetHPtzListEvent!= null)
+				_DXnsSdkDeviceEvents_OnGetHPtzListEvent(sender, e);
 		}
 		/// <summary>
 		/// A second device-detection event, with its own argument type, is relayed separately from
@@ -1222,13 +1220,13 @@ namespace AxXNSSDKDEVICELib
 		/// </summary>
 		internal void RaiseOnOnDeviceDetected2(object sender, _DXnsSdkDeviceEvents_OnDeviceDetected2Event e)
 		{
-			if (OnOnDeviceDetected2!= null)
-				OnOnDeviceDetected2(sender, e);
+			if (_DXnsSdkDeviceEvents_OnDeviceDetected2Event!= null)
+				_DXnsSdkDeviceEvents_OnDeviceDetected2Event(sender, e);
 		}
 		internal void RaiseOnOnDeviceInstalled(object sender, _DXnsSdkDeviceEvents_OnDeviceInstalledEvent e)
 		{
-			if (OnOnDeviceInstalled!= null)
-				OnOnDeviceInstalled(sender, e);
+			if (_DXnsSdkDeviceEvents_OnDeviceInstalledEvent!= null)
+				_DXnsSdkDeviceEvents_OnDeviceInstalledEvent(sender, e);
 		}
 	}
 }

@@ -18,12 +18,12 @@ namespace AxXNSSDKDEVICELib
         {
             // No subscribers means nothing happens. The notification is dropped silently, with no
             // error and no queueing.
-            if (this.OnOnRecordingErrorEvent != null)
+            if (this._DXnsSdkDeviceEvents_OnRecordingErrorEventEvent != null)
             {
                 // Handlers run synchronously on the thread that called this method, in the order
                 // they subscribed. If one handler throws, the handlers after it do not run, and
                 // the exception reaches the caller of this method.
-                this.OnOnRecordingErrorEvent(sender, e);
+                this._DXnsSdkDeviceEvents_OnRecordingErrorEventEvent(sender, e);
             }
         }
 
@@ -34,121 +34,121 @@ namespace AxXNSSDKDEVICELib
         /// </summary>
         internal void RaiseOnOnGetBandwidth(object sender, _DXnsSdkDeviceEvents_OnGetBandwidthEvent e)
         {
-            if (this.OnOnGetBandwidth != null)
+            if (this._DXnsSdkDeviceEvents_OnGetBandwidthEvent != null)
             {
-                this.OnOnGetBandwidth(sender, e);
+                this._DXnsSdkDeviceEvents_OnGetBandwidthEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnFanStatusChanged(object sender, _DXnsSdkDeviceEvents_OnFanStatusChangedEvent e)
         {
-            if (this.OnOnFanStatusChanged != null)
+            if (this._DXnsSdkDeviceEvents_OnFanStatusChangedEvent != null)
             {
-                this.OnOnFanStatusChanged(sender, e);
+                this._DXnsSdkDeviceEvents_OnFanStatusChangedEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnVideoFrameInfoReceived(object sender, _DXnsSdkDeviceEvents_OnVideoFrameInfoReceivedEvent e)
         {
-            if (this.OnOnVideoFrameInfoReceived != null)
+            if (this._DXnsSdkDeviceEvents_OnVideoFrameInfoReceivedEvent != null)
             {
-                this.OnOnVideoFrameInfoReceived(sender, e);
+                this._DXnsSdkDeviceEvents_OnVideoFrameInfoReceivedEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnHDDNumChanged(object sender, _DXnsSdkDeviceEvents_OnHDDNumChangedEvent e)
         {
-            if (this.OnOnHDDNumChanged != null)
+            if (this._DXnsSdkDeviceEvents_OnHDDNumChangedEvent != null)
             {
-                this.OnOnHDDNumChanged(sender, e);
+                this._DXnsSdkDeviceEvents_OnHDDNumChangedEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnGetStartRecordingTime(object sender, _DXnsSdkDeviceEvents_OnGetStartRecordingTimeEvent e)
         {
-            if (this.OnOnGetStartRecordingTime != null)
+            if (this._DXnsSdkDeviceEvents_OnGetStartRecordingTimeEvent != null)
             {
-                this.OnOnGetStartRecordingTime(sender, e);
+                this._DXnsSdkDeviceEvents_OnGetStartRecordingTimeEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnGetEndRecordingTime(object sender, _DXnsSdkDeviceEvents_OnGetEndRecordingTimeEvent e)
         {
-            if (this.OnOnGetEndRecordingTime != null)
+            if (this._DXnsSdkDeviceEvents_OnGetEndRecordingTimeEvent != null)
             {
-                this.OnOnGetEndRecordingTime(sender, e);
+                this._DXnsSdkDeviceEvents_OnGetEndRecordingTimeEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnRecordingStatusChanged(object sender, _DXnsSdkDeviceEvents_OnRecordingStatusChangedEvent e)
         {
-            if (this.OnOnRecordingStatusChanged != null)
+            if (this._DXnsSdkDeviceEvents_OnRecordingStatusChangedEvent != null)
             {
-                this.OnOnRecordingStatusChanged(sender, e);
+                this._DXnsSdkDeviceEvents_OnRecordingStatusChangedEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnNtpServerConnFailed(object sender, _DXnsSdkDeviceEvents_OnNtpServerConnFailedEvent e)
         {
-            if (this.OnOnNtpServerConnFailed != null)
+            if (this._DXnsSdkDeviceEvents_OnNtpServerConnFailedEvent != null)
             {
-                this.OnOnNtpServerConnFailed(sender, e);
+                this._DXnsSdkDeviceEvents_OnNtpServerConnFailedEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnCPUHighConsumption(object sender, _DXnsSdkDeviceEvents_OnCPUHighConsumptionEvent e)
         {
-            if (this.OnOnCPUHighConsumption != null)
+            if (this._DXnsSdkDeviceEvents_OnCPUHighConsumptionEvent != null)
             {
-                this.OnOnCPUHighConsumption(sender, e);
+                this._DXnsSdkDeviceEvents_OnCPUHighConsumptionEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnRAMHighConsumption(object sender, _DXnsSdkDeviceEvents_OnRAMHighConsumptionEvent e)
         {
-            if (this.OnOnRAMHighConsumption != null)
+            if (this._DXnsSdkDeviceEvents_OnRAMHighConsumptionEvent != null)
             {
-                this.OnOnRAMHighConsumption(sender, e);
+                this._DXnsSdkDeviceEvents_OnRAMHighConsumptionEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnVideoLossEnd(object sender, _DXnsSdkDeviceEvents_OnVideoLossEndEvent e)
         {
-            if (this.OnOnVideoLossEnd != null)
+            if (this._DXnsSdkDeviceEvents_OnVideoLossEndEvent != null)
             {
-                this.OnOnVideoLossEnd(sender, e);
+                this._DXnsSdkDeviceEvents_OnVideoLossEndEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnShutDown(object sender, _DXnsSdkDeviceEvents_OnShutDownEvent e)
         {
-            if (this.OnOnShutDown != null)
+            if (this._DXnsSdkDeviceEvents_OnShutDownEvent != null)
             {
-                this.OnOnShutDown(sender, e);
+                this._DXnsSdkDeviceEvents_OnShutDownEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnGetPermissionCapacity(object sender, _DXnsSdkDeviceEvents_OnGetPermissionCapacityEvent e)
         {
-            if (this.OnOnGetPermissionCapacity != null)
+            if (this._DXnsSdkDeviceEvents_OnGetPermissionCapacityEvent != null)
             {
-                this.OnOnGetPermissionCapacity(sender, e);
+                this._DXnsSdkDeviceEvents_OnGetPermissionCapacityEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnGetPermission(object sender, _DXnsSdkDeviceEvents_OnGetPermissionEvent e)
         {
-            if (this.OnOnGetPermission != null)
+            if (this._DXnsSdkDeviceEvents_OnGetPermissionEvent != null)
             {
-                this.OnOnGetPermission(sender, e);
+                this._DXnsSdkDeviceEvents_OnGetPermissionEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnSetPermission(object sender, _DXnsSdkDeviceEvents_OnSetPermissionEvent e)
         {
-            if (this.OnOnSetPermission != null)
+            if (this._DXnsSdkDeviceEvents_OnSetPermissionEvent != null)
             {
-                this.OnOnSetPermission(sender, e);
+                this._DXnsSdkDeviceEvents_OnSetPermissionEvent(sender, e);
             }
         }
 
@@ -159,81 +159,81 @@ namespace AxXNSSDKDEVICELib
         /// </summary>
         internal void RaiseOnOnDeviceDetected3(object sender, _DXnsSdkDeviceEvents_OnDeviceDetected3Event e)
         {
-            if (this.OnOnDeviceDetected3 != null)
+            if (this._DXnsSdkDeviceEvents_OnDeviceDetected3Event != null)
             {
-                this.OnOnDeviceDetected3(sender, e);
+                this._DXnsSdkDeviceEvents_OnDeviceDetected3Event(sender, e);
             }
         }
 
         internal void RaiseOnOnTrackingEventChanged(object sender, _DXnsSdkDeviceEvents_OnTrackingEventChangedEvent e)
         {
-            if (this.OnOnTrackingEventChanged != null)
+            if (this._DXnsSdkDeviceEvents_OnTrackingEventChangedEvent != null)
             {
-                this.OnOnTrackingEventChanged(sender, e);
+                this._DXnsSdkDeviceEvents_OnTrackingEventChangedEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnFaceDetectionEventChanged(object sender, _DXnsSdkDeviceEvents_OnFaceDetectionEventChangedEvent e)
         {
-            if (this.OnOnFaceDetectionEventChanged != null)
+            if (this._DXnsSdkDeviceEvents_OnFaceDetectionEventChangedEvent != null)
             {
-                this.OnOnFaceDetectionEventChanged(sender, e);
+                this._DXnsSdkDeviceEvents_OnFaceDetectionEventChangedEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnAudioDetectionEventChanged(object sender, _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEvent e)
         {
-            if (this.OnOnAudioDetectionEventChanged != null)
+            if (this._DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEvent != null)
             {
-                this.OnOnAudioDetectionEventChanged(sender, e);
+                this._DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnAMDEventChanged(object sender, _DXnsSdkDeviceEvents_OnAMDEventChangedEvent e)
         {
-            if (this.OnOnAMDEventChanged != null)
+            if (this._DXnsSdkDeviceEvents_OnAMDEventChangedEvent != null)
             {
-                this.OnOnAMDEventChanged(sender, e);
+                this._DXnsSdkDeviceEvents_OnAMDEventChangedEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnSystemEventChanged(object sender, _DXnsSdkDeviceEvents_OnSystemEventChangedEvent e)
         {
-            if (this.OnOnSystemEventChanged != null)
+            if (this._DXnsSdkDeviceEvents_OnSystemEventChangedEvent != null)
             {
-                this.OnOnSystemEventChanged(sender, e);
+                this._DXnsSdkDeviceEvents_OnSystemEventChangedEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnHDDHighTemperature(object sender, _DXnsSdkDeviceEvents_OnHDDHighTemperatureEvent e)
         {
-            if (this.OnOnHDDHighTemperature != null)
+            if (this._DXnsSdkDeviceEvents_OnHDDHighTemperatureEvent != null)
             {
-                this.OnOnHDDHighTemperature(sender, e);
+                this._DXnsSdkDeviceEvents_OnHDDHighTemperatureEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnChangeDeviceAdminPassword(object sender, _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEvent e)
         {
-            if (this.OnOnChangeDeviceAdminPassword != null)
+            if (this._DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEvent != null)
             {
-                this.OnOnChangeDeviceAdminPassword(sender, e);
+                this._DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnDeviceLogBackup(object sender, _DXnsSdkDeviceEvents_OnDeviceLogBackupEvent e)
         {
-            if (this.OnOnDeviceLogBackup != null)
+            if (this._DXnsSdkDeviceEvents_OnDeviceLogBackupEvent != null)
             {
-                this.OnOnDeviceLogBackup(sender, e);
+                this._DXnsSdkDeviceEvents_OnDeviceLogBackupEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEndDeviceLogBackup(object sender, _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEvent e)
         {
-            if (this.OnOnEndDeviceLogBackup != null)
+            if (this._DXnsSdkDeviceEvents_OnEndDeviceLogBackupEvent != null)
             {
-                this.OnOnEndDeviceLogBackup(sender, e);
+                this._DXnsSdkDeviceEvents_OnEndDeviceLogBackupEvent(sender, e);
             }
         }
 
@@ -244,33 +244,33 @@ namespace AxXNSSDKDEVICELib
         /// </summary>
         internal void RaiseOnOnGetPtzPosNormalize(object sender, _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEvent e)
         {
-            if (this.OnOnGetPtzPosNormalize != null)
+            if (this._DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEvent != null)
             {
-                this.OnOnGetPtzPosNormalize(sender, e);
+                this._DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnTextOccur(object sender, _DXnsSdkDeviceEvents_OnTextOccurEvent e)
         {
-            if (this.OnOnTextOccur != null)
+            if (this._DXnsSdkDeviceEvents_OnTextOccurEvent != null)
             {
-                this.OnOnTextOccur(sender, e);
+                this._DXnsSdkDeviceEvents_OnTextOccurEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnSearchTextCalendar(object sender, _DXnsSdkDeviceEvents_OnSearchTextCalendarEvent e)
         {
-            if (this.OnOnSearchTextCalendar != null)
+            if (this._DXnsSdkDeviceEvents_OnSearchTextCalendarEvent != null)
             {
-                this.OnOnSearchTextCalendar(sender, e);
+                this._DXnsSdkDeviceEvents_OnSearchTextCalendarEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnSearchTextList(object sender, _DXnsSdkDeviceEvents_OnSearchTextListEvent e)
         {
-            if (this.OnOnSearchTextList != null)
+            if (this._DXnsSdkDeviceEvents_OnSearchTextListEvent != null)
             {
-                this.OnOnSearchTextList(sender, e);
+                this._DXnsSdkDeviceEvents_OnSearchTextListEvent(sender, e);
             }
         }
 
@@ -281,49 +281,49 @@ namespace AxXNSSDKDEVICELib
         /// </summary>
         internal void RaiseOnOnEndSearchText(object sender, _DXnsSdkDeviceEvents_OnEndSearchTextEvent e)
         {
-            if (this.OnOnEndSearchText != null)
+            if (this._DXnsSdkDeviceEvents_OnEndSearchTextEvent != null)
             {
-                this.OnOnEndSearchText(sender, e);
+                this._DXnsSdkDeviceEvents_OnEndSearchTextEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnGetTemperature(object sender, _DXnsSdkDeviceEvents_OnGetTemperatureEvent e)
         {
-            if (this.OnOnGetTemperature != null)
+            if (this._DXnsSdkDeviceEvents_OnGetTemperatureEvent != null)
             {
-                this.OnOnGetTemperature(sender, e);
+                this._DXnsSdkDeviceEvents_OnGetTemperatureEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnGetThermalAlarm(object sender, _DXnsSdkDeviceEvents_OnGetThermalAlarmEvent e)
         {
-            if (this.OnOnGetThermalAlarm != null)
+            if (this._DXnsSdkDeviceEvents_OnGetThermalAlarmEvent != null)
             {
-                this.OnOnGetThermalAlarm(sender, e);
+                this._DXnsSdkDeviceEvents_OnGetThermalAlarmEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnGetResolutionCount(object sender, _DXnsSdkDeviceEvents_OnGetResolutionCountEvent e)
         {
-            if (this.OnOnGetResolutionCount != null)
+            if (this._DXnsSdkDeviceEvents_OnGetResolutionCountEvent != null)
             {
-                this.OnOnGetResolutionCount(sender, e);
+                this._DXnsSdkDeviceEvents_OnGetResolutionCountEvent(sender, e);
             }
         }
     
         internal void RaiseOnOnGetNtpInformation(object sender, _DXnsSdkDeviceEvents_OnGetNtpInformationEvent e)
         {
-            if (this.OnOnGetNtpInformation != null)
+            if (this._DXnsSdkDeviceEvents_OnGetNtpInformationEvent != null)
             {
-                this.OnOnGetNtpInformation(sender, e);
+                this._DXnsSdkDeviceEvents_OnGetNtpInformationEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnSetNtpInformation(object sender, _DXnsSdkDeviceEvents_OnSetNtpInformationEvent e)
         {
-            if (this.OnOnSetNtpInformation != null)
+            if (this._DXnsSdkDeviceEvents_OnSetNtpInformationEvent != null)
             {
-                this.OnOnSetNtpInformation(sender, e);
+                this._DXnsSdkDeviceEvents_OnSetNtpInformationEvent(sender, e);
             }
         }
     }

@@ -1,0 +1,83 @@
+namespace AxXNSSDKDEVICELib
+{
+    /// <summary>
+    /// One handler type per event of AxXnsSdkDevice. The multicaster passes the control as sender
+    /// and the event's arguments as the matching _DXnsSdkDeviceEvents_*Event object.
+    /// </summary>
+    public delegate void _DXnsSdkDeviceEvents_OnControlLocalNameChangedEventHandler(object sender, _DXnsSdkDeviceEvents_OnControlLocalNameChangedEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnDeviceDetectedEventHandler(object sender, _DXnsSdkDeviceEvents_OnDeviceDetectedEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnConnectFailedEventHandler(object sender, _DXnsSdkDeviceEvents_OnConnectFailedEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnSearchCalendarEventHandler(object sender, _DXnsSdkDeviceEvents_OnSearchCalendarEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnSearchDayEventHandler(object sender, _DXnsSdkDeviceEvents_OnSearchDayEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnGetPresetListEventHandler(object sender, _DXnsSdkDeviceEvents_OnGetPresetListEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEventHandler(object sender, _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnImportConfigProgressEventHandler(object sender, _DXnsSdkDeviceEvents_OnImportConfigProgressEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnExportConfigProgressEventHandler(object sender, _DXnsSdkDeviceEvents_OnExportConfigProgressEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnDeviceStatusChangedEventHandler(object sender, _DXnsSdkDeviceEvents_OnDeviceStatusChangedEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnControlStatusChangedEventHandler(object sender, _DXnsSdkDeviceEvents_OnControlStatusChangedEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnControlCapabilityChangedEventHandler(object sender, _DXnsSdkDeviceEvents_OnControlCapabilityChangedEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnMotionEventEventHandler(object sender, _DXnsSdkDeviceEvents_OnMotionEventEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnSensorEventEventHandler(object sender, _DXnsSdkDeviceEvents_OnSensorEventEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnVideoLossEventEventHandler(object sender, _DXnsSdkDeviceEvents_OnVideoLossEventEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnHDDFailedEventHandler(object sender, _DXnsSdkDeviceEvents_OnHDDFailedEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnHDDFulledEventHandler(object sender, _DXnsSdkDeviceEvents_OnHDDFulledEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnPasswordChangedEventHandler(object sender, _DXnsSdkDeviceEvents_OnPasswordChangedEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnBackupProgressEventHandler(object sender, _DXnsSdkDeviceEvents_OnBackupProgressEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnNewMediaEventHandler(object sender, _DXnsSdkDeviceEvents_OnNewMediaEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnFanBrokenEventHandler(object sender, _DXnsSdkDeviceEvents_OnFanBrokenEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnPtzControlFailedEventHandler(object sender, _DXnsSdkDeviceEvents_OnPtzControlFailedEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnAlarmOutControlFailedEventHandler(object sender, _DXnsSdkDeviceEvents_OnAlarmOutControlFailedEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnControlRemoteNameChangedEventHandler(object sender, _DXnsSdkDeviceEvents_OnControlRemoteNameChangedEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnGetMotionGridEventHandler(object sender, _DXnsSdkDeviceEvents_OnGetMotionGridEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnMotionSearchEventHandler(object sender, _DXnsSdkDeviceEvents_OnMotionSearchEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnCallbackEventEventHandler(object sender, _DXnsSdkDeviceEvents_OnCallbackEventEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnRecvSerialDataEventHandler(object sender, _DXnsSdkDeviceEvents_OnRecvSerialDataEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnTalkFailedEventHandler(object sender, _DXnsSdkDeviceEvents_OnTalkFailedEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnIvOccurEventEventHandler(object sender, _DXnsSdkDeviceEvents_OnIvOccurEventEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnGetPtzPosEventHandler(object sender, _DXnsSdkDeviceEvents_OnGetPtzPosEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnAreaZoomMovingEventHandler(object sender, _DXnsSdkDeviceEvents_OnAreaZoomMovingEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnSearchOverLapEventHandler(object sender, _DXnsSdkDeviceEvents_OnSearchOverLapEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnSearchPosListEventHandler(object sender, _DXnsSdkDeviceEvents_OnSearchPosListEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnEndSearchPosEventHandler(object sender, _DXnsSdkDeviceEvents_OnEndSearchPosEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnGetPtzPosSpeedEventHandler(object sender, _DXnsSdkDeviceEvents_OnGetPtzPosSpeedEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnPowerRestartEventHandler(object sender, _DXnsSdkDeviceEvents_OnPowerRestartEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnGetHPtzListEventHandler(object sender, _DXnsSdkDeviceEvents_OnGetHPtzListEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnDeviceDetected2EventHandler(object sender, _DXnsSdkDeviceEvents_OnDeviceDetected2Event e);
+    public delegate void _DXnsSdkDeviceEvents_OnDeviceInstalledEventHandler(object sender, _DXnsSdkDeviceEvents_OnDeviceInstalledEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnRecordingErrorEventEventHandler(object sender, _DXnsSdkDeviceEvents_OnRecordingErrorEventEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnGetBandwidthEventHandler(object sender, _DXnsSdkDeviceEvents_OnGetBandwidthEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnFanStatusChangedEventHandler(object sender, _DXnsSdkDeviceEvents_OnFanStatusChangedEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnVideoFrameInfoReceivedEventHandler(object sender, _DXnsSdkDeviceEvents_OnVideoFrameInfoReceivedEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnHDDNumChangedEventHandler(object sender, _DXnsSdkDeviceEvents_OnHDDNumChangedEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnGetStartRecordingTimeEventHandler(object sender, _DXnsSdkDeviceEvents_OnGetStartRecordingTimeEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnGetEndRecordingTimeEventHandler(object sender, _DXnsSdkDeviceEvents_OnGetEndRecordingTimeEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnRecordingStatusChangedEventHandler(object sender, _DXnsSdkDeviceEvents_OnRecordingStatusChangedEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnNtpServerConnFailedEventHandler(object sender, _DXnsSdkDeviceEvents_OnNtpServerConnFailedEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnCPUHighConsumptionEventHandler(object sender, _DXnsSdkDeviceEvents_OnCPUHighConsumptionEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnRAMHighConsumptionEventHandler(object sender, _DXnsSdkDeviceEvents_OnRAMHighConsumptionEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnVideoLossEndEventHandler(object sender, _DXnsSdkDeviceEvents_OnVideoLossEndEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnShutDownEventHandler(object sender, _DXnsSdkDeviceEvents_OnShutDownEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnGetPermissionCapacityEventHandler(object sender, _DXnsSdkDeviceEvents_OnGetPermissionCapacityEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnGetPermissionEventHandler(object sender, _DXnsSdkDeviceEvents_OnGetPermissionEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnSetPermissionEventHandler(object sender, _DXnsSdkDeviceEvents_OnSetPermissionEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnDeviceDetected3EventHandler(object sender, _DXnsSdkDeviceEvents_OnDeviceDetected3Event e);
+    public delegate void _DXnsSdkDeviceEvents_OnTrackingEventChangedEventHandler(object sender, _DXnsSdkDeviceEvents_OnTrackingEventChangedEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnFaceDetectionEventChangedEventHandler(object sender, _DXnsSdkDeviceEvents_OnFaceDetectionEventChangedEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler(object sender, _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler(object sender, _DXnsSdkDeviceEvents_OnAMDEventChangedEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler(object sender, _DXnsSdkDeviceEvents_OnSystemEventChangedEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler(object sender, _DXnsSdkDeviceEvents_OnHDDHighTemperatureEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler(object sender, _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler(object sender, _DXnsSdkDeviceEvents_OnDeviceLogBackupEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler(object sender, _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler(object sender, _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnTextOccurEventHandler(object sender, _DXnsSdkDeviceEvents_OnTextOccurEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler(object sender, _DXnsSdkDeviceEvents_OnSearchTextCalendarEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnSearchTextListEventHandler(object sender, _DXnsSdkDeviceEvents_OnSearchTextListEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler(object sender, _DXnsSdkDeviceEvents_OnEndSearchTextEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler(object sender, _DXnsSdkDeviceEvents_OnGetTemperatureEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler(object sender, _DXnsSdkDeviceEvents_OnGetThermalAlarmEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler(object sender, _DXnsSdkDeviceEvents_OnGetResolutionCountEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler(object sender, _DXnsSdkDeviceEvents_OnGetNtpInformationEvent e);
+    public delegate void _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler(object sender, _DXnsSdkDeviceEvents_OnSetNtpInformationEvent e);
+}
