@@ -462,9 +462,11 @@ namespace XNSSDKDEVICELib
         }
 
         /// <summary>
-        /// The provider's teardown: under the provider lock, every helper still listed is
-        /// unadvised and the connection point is released, as the last remove does. Like any
-        /// finalizer it throws nothing, so a failing step does not keep the others from running.
+        /// The provider's teardown, which Dispose runs: under the provider lock, every helper still
+        /// listed is unadvised and the connection point is released, as the last remove does. C#
+        /// gives a class that declares this method no destructor, so the garbage collector does not
+        /// call it. Like any finalizer it throws nothing, and a failing step does not keep the
+        /// others from running.
         /// </summary>
 #pragma warning disable 465
         public void Finalize()
