@@ -102,8 +102,7 @@ namespace DeviceStandIn
 
         int Checked(int hDevice, string name, params object[] args)
         {
-            Calls.Add(new Call(name, args));
-            return devices.ContainsKey(hDevice) ? 0 : ErrorUnknownDevice;
+            return Record(devices.ContainsKey(hDevice) ? 0 : ErrorUnknownDevice, name, args);
         }
 
         Device Find(int hDevice)
