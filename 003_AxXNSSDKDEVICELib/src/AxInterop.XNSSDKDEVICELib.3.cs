@@ -27,7 +27,7 @@ namespace AxXNSSDKDEVICELib {
                     // silently lost.
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnDeviceDetected2Event, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
             // Removal uses the same retry loop as add, so a concurrent add and remove cannot undo
             // each other.
@@ -47,7 +47,7 @@ namespace AxXNSSDKDEVICELib {
                     // other thread has written since the snapshot.
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnDeviceDetected2Event, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
         }
         
@@ -66,7 +66,7 @@ namespace AxXNSSDKDEVICELib {
                     // subscriber is never dropped.
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnDeviceInstalledEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnDeviceInstalledEventHandler handler = this._DXnsSdkDeviceEvents_OnDeviceInstalledEvent;
@@ -78,7 +78,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnDeviceInstalledEventHandler handler3 = ((_DXnsSdkDeviceEvents_OnDeviceInstalledEventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnDeviceInstalledEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
         }
         
@@ -98,7 +98,7 @@ namespace AxXNSSDKDEVICELib {
                     // handler then holds the newer list and the loop rebuilds from it.
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnRecordingErrorEventEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnRecordingErrorEventEventHandler handler = this._DXnsSdkDeviceEvents_OnRecordingErrorEventEvent;
@@ -109,7 +109,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnRecordingErrorEventEventHandler handler3 = ((_DXnsSdkDeviceEvents_OnRecordingErrorEventEventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnRecordingErrorEventEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
         }
         
@@ -128,7 +128,7 @@ namespace AxXNSSDKDEVICELib {
                     // Publish the new list only if this._DXnsSdkDeviceEvents_OnGetBandwidthEvent is unchanged since the snapshot.
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnGetBandwidthEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnGetBandwidthEventHandler handler = this._DXnsSdkDeviceEvents_OnGetBandwidthEvent;
@@ -140,7 +140,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnGetBandwidthEventHandler handler3 = ((_DXnsSdkDeviceEvents_OnGetBandwidthEventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnGetBandwidthEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
         }
         
@@ -160,7 +160,7 @@ namespace AxXNSSDKDEVICELib {
                     // at the moment of the write.
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnFanStatusChangedEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnFanStatusChangedEventHandler handler = this._DXnsSdkDeviceEvents_OnFanStatusChangedEvent;
@@ -170,7 +170,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnFanStatusChangedEventHandler handler3 = ((_DXnsSdkDeviceEvents_OnFanStatusChangedEventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnFanStatusChangedEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
         }
         
@@ -190,7 +190,7 @@ namespace AxXNSSDKDEVICELib {
                     // value cannot corrupt the list.
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnVideoFrameInfoReceivedEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnVideoFrameInfoReceivedEventHandler handler = this._DXnsSdkDeviceEvents_OnVideoFrameInfoReceivedEvent;
@@ -201,7 +201,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnVideoFrameInfoReceivedEventHandler handler3 = ((_DXnsSdkDeviceEvents_OnVideoFrameInfoReceivedEventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnVideoFrameInfoReceivedEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
         }
         
@@ -219,7 +219,7 @@ namespace AxXNSSDKDEVICELib {
                     // Retry while another thread has replaced this._DXnsSdkDeviceEvents_OnHDDNumChangedEvent since our snapshot.
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnHDDNumChangedEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnHDDNumChangedEventHandler handler = this._DXnsSdkDeviceEvents_OnHDDNumChangedEvent;
@@ -229,7 +229,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnHDDNumChangedEventHandler handler3 = ((_DXnsSdkDeviceEvents_OnHDDNumChangedEventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnHDDNumChangedEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
         }
         
@@ -248,7 +248,7 @@ namespace AxXNSSDKDEVICELib {
                     // from the returned list.
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnGetStartRecordingTimeEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnGetStartRecordingTimeEventHandler handler = this._DXnsSdkDeviceEvents_OnGetStartRecordingTimeEvent;
@@ -258,7 +258,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnGetStartRecordingTimeEventHandler handler3 = ((_DXnsSdkDeviceEvents_OnGetStartRecordingTimeEventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnGetStartRecordingTimeEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
         }
         
@@ -277,7 +277,7 @@ namespace AxXNSSDKDEVICELib {
                     // from the returned list.
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnGetEndRecordingTimeEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnGetEndRecordingTimeEventHandler handler = this._DXnsSdkDeviceEvents_OnGetEndRecordingTimeEvent;
@@ -288,7 +288,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnGetEndRecordingTimeEventHandler handler3 = ((_DXnsSdkDeviceEvents_OnGetEndRecordingTimeEventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnGetEndRecordingTimeEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
         }
         
@@ -308,7 +308,7 @@ namespace AxXNSSDKDEVICELib {
                     // returned list.
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnRecordingStatusChangedEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnRecordingStatusChangedEventHandler handler = this._DXnsSdkDeviceEvents_OnRecordingStatusChangedEvent;
@@ -318,7 +318,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnRecordingStatusChangedEventHandler handler3 = ((_DXnsSdkDeviceEvents_OnRecordingStatusChangedEventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnRecordingStatusChangedEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
         }
         
@@ -336,7 +336,7 @@ namespace AxXNSSDKDEVICELib {
                     // Store handler3 only if this._DXnsSdkDeviceEvents_OnNtpServerConnFailedEvent still holds handler2.
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnNtpServerConnFailedEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnNtpServerConnFailedEventHandler handler = this._DXnsSdkDeviceEvents_OnNtpServerConnFailedEvent;
@@ -346,7 +346,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnNtpServerConnFailedEventHandler handler3 = ((_DXnsSdkDeviceEvents_OnNtpServerConnFailedEventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnNtpServerConnFailedEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
         }
         
@@ -364,7 +364,7 @@ namespace AxXNSSDKDEVICELib {
                     // Store handler3 only if this._DXnsSdkDeviceEvents_OnCPUHighConsumptionEvent still holds handler2.
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnCPUHighConsumptionEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnCPUHighConsumptionEventHandler handler = this._DXnsSdkDeviceEvents_OnCPUHighConsumptionEvent;
@@ -374,7 +374,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnCPUHighConsumptionEventHandler handler3 = ((_DXnsSdkDeviceEvents_OnCPUHighConsumptionEventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnCPUHighConsumptionEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
         }
         
@@ -392,7 +392,7 @@ namespace AxXNSSDKDEVICELib {
                     // Store handler3 only if this._DXnsSdkDeviceEvents_OnRAMHighConsumptionEvent still holds handler2.
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnRAMHighConsumptionEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnRAMHighConsumptionEventHandler handler = this._DXnsSdkDeviceEvents_OnRAMHighConsumptionEvent;
@@ -402,7 +402,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnRAMHighConsumptionEventHandler handler3 = ((_DXnsSdkDeviceEvents_OnRAMHighConsumptionEventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnRAMHighConsumptionEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
         }
         
@@ -420,7 +420,7 @@ namespace AxXNSSDKDEVICELib {
                     // Store handler3 only if this._DXnsSdkDeviceEvents_OnVideoLossEndEvent still holds handler2.
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnVideoLossEndEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnVideoLossEndEventHandler handler = this._DXnsSdkDeviceEvents_OnVideoLossEndEvent;
@@ -430,7 +430,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnVideoLossEndEventHandler handler3 = ((_DXnsSdkDeviceEvents_OnVideoLossEndEventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnVideoLossEndEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
         }
         
@@ -449,7 +449,7 @@ namespace AxXNSSDKDEVICELib {
                     // Store handler3 only if this._DXnsSdkDeviceEvents_OnShutDownEvent still holds handler2.
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnShutDownEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnShutDownEventHandler handler = this._DXnsSdkDeviceEvents_OnShutDownEvent;
@@ -459,7 +459,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnShutDownEventHandler handler3 = ((_DXnsSdkDeviceEvents_OnShutDownEventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnShutDownEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
         }
         
@@ -477,7 +477,7 @@ namespace AxXNSSDKDEVICELib {
                     // Store handler3 only if this._DXnsSdkDeviceEvents_OnGetPermissionCapacityEvent still holds handler2.
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnGetPermissionCapacityEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnGetPermissionCapacityEventHandler handler = this._DXnsSdkDeviceEvents_OnGetPermissionCapacityEvent;
@@ -487,7 +487,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnGetPermissionCapacityEventHandler handler3 = ((_DXnsSdkDeviceEvents_OnGetPermissionCapacityEventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnGetPermissionCapacityEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
         }
         
@@ -504,7 +504,7 @@ namespace AxXNSSDKDEVICELib {
                     // Store handler3 only if this._DXnsSdkDeviceEvents_OnGetPermissionEvent still holds handler2.
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnGetPermissionEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnGetPermissionEventHandler handler = this._DXnsSdkDeviceEvents_OnGetPermissionEvent;
@@ -514,7 +514,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnGetPermissionEventHandler handler3 = ((_DXnsSdkDeviceEvents_OnGetPermissionEventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnGetPermissionEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
         }
         
@@ -531,7 +531,7 @@ namespace AxXNSSDKDEVICELib {
                     // Store handler3 only if this._DXnsSdkDeviceEvents_OnSetPermissionEvent still holds handler2.
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnSetPermissionEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnSetPermissionEventHandler handler = this._DXnsSdkDeviceEvents_OnSetPermissionEvent;
@@ -541,7 +541,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnSetPermissionEventHandler handler3 = ((_DXnsSdkDeviceEvents_OnSetPermissionEventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnSetPermissionEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
         }
         
@@ -560,7 +560,7 @@ namespace AxXNSSDKDEVICELib {
                     // Store handler3 only if this._DXnsSdkDeviceEvents_OnDeviceDetected3Event still holds handler2.
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnDeviceDetected3Event, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnDeviceDetected3EventHandler handler = this._DXnsSdkDeviceEvents_OnDeviceDetected3Event;
@@ -570,7 +570,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnDeviceDetected3EventHandler handler3 = ((_DXnsSdkDeviceEvents_OnDeviceDetected3EventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnDeviceDetected3Event, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
         }
         
@@ -587,7 +587,7 @@ namespace AxXNSSDKDEVICELib {
                     // Store handler3 only if this._DXnsSdkDeviceEvents_OnTrackingEventChangedEvent still holds handler2.
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnTrackingEventChangedEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnTrackingEventChangedEventHandler handler = this._DXnsSdkDeviceEvents_OnTrackingEventChangedEvent;
@@ -597,7 +597,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnTrackingEventChangedEventHandler handler3 = ((_DXnsSdkDeviceEvents_OnTrackingEventChangedEventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnTrackingEventChangedEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
         }
         
@@ -614,7 +614,7 @@ namespace AxXNSSDKDEVICELib {
                     // Store handler3 only if this._DXnsSdkDeviceEvents_OnFaceDetectionEventChangedEvent still holds handler2.
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnFaceDetectionEventChangedEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnFaceDetectionEventChangedEventHandler handler = this._DXnsSdkDeviceEvents_OnFaceDetectionEventChangedEvent;
@@ -625,7 +625,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnFaceDetectionEventChangedEventHandler handler3 = ((_DXnsSdkDeviceEvents_OnFaceDetectionEventChangedEventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this._DXnsSdkDeviceEvents_OnFaceDetectionEventChangedEvent, handler3, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
         }
     }

@@ -33,7 +33,7 @@ namespace AxXNSSDKDEVICELib {
                     // taken.
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler>(ref this._DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler eh;
@@ -53,7 +53,7 @@ namespace AxXNSSDKDEVICELib {
                     // overwrites the other.
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler>(ref this._DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
         }
         
@@ -67,7 +67,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler)(System.Delegate.Combine(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler>(ref this._DXnsSdkDeviceEvents_OnAMDEventChangedEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler eh;
@@ -78,7 +78,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler)(System.Delegate.Remove(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler>(ref this._DXnsSdkDeviceEvents_OnAMDEventChangedEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
         }
         
@@ -92,7 +92,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler)(System.Delegate.Combine(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler>(ref this._DXnsSdkDeviceEvents_OnSystemEventChangedEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler eh;
@@ -103,7 +103,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler)(System.Delegate.Remove(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler>(ref this._DXnsSdkDeviceEvents_OnSystemEventChangedEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
         }
         
@@ -117,7 +117,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler)(System.Delegate.Combine(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler>(ref this._DXnsSdkDeviceEvents_OnHDDHighTemperatureEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler eh;
@@ -128,7 +128,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler)(System.Delegate.Remove(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler>(ref this._DXnsSdkDeviceEvents_OnHDDHighTemperatureEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
         }
         
@@ -142,7 +142,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler)(System.Delegate.Combine(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler>(ref this._DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler eh;
@@ -153,7 +153,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler)(System.Delegate.Remove(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler>(ref this._DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
         }
         
@@ -167,7 +167,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler)(System.Delegate.Combine(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler>(ref this._DXnsSdkDeviceEvents_OnDeviceLogBackupEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler eh;
@@ -178,7 +178,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler)(System.Delegate.Remove(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler>(ref this._DXnsSdkDeviceEvents_OnDeviceLogBackupEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
         }
         
@@ -192,7 +192,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler)(System.Delegate.Combine(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler>(ref this._DXnsSdkDeviceEvents_OnEndDeviceLogBackupEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler eh;
@@ -203,7 +203,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler)(System.Delegate.Remove(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler>(ref this._DXnsSdkDeviceEvents_OnEndDeviceLogBackupEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
         }
         
@@ -217,7 +217,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler)(System.Delegate.Combine(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler eh;
@@ -228,7 +228,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler)(System.Delegate.Remove(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
         }
         
@@ -242,7 +242,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnTextOccurEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnTextOccurEventHandler)(System.Delegate.Combine(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnTextOccurEventHandler>(ref this._DXnsSdkDeviceEvents_OnTextOccurEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnTextOccurEventHandler eh;
@@ -253,7 +253,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnTextOccurEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnTextOccurEventHandler)(System.Delegate.Remove(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnTextOccurEventHandler>(ref this._DXnsSdkDeviceEvents_OnTextOccurEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
         }
         
@@ -267,7 +267,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler)(System.Delegate.Combine(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler>(ref this._DXnsSdkDeviceEvents_OnSearchTextCalendarEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler eh;
@@ -278,7 +278,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler)(System.Delegate.Remove(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler>(ref this._DXnsSdkDeviceEvents_OnSearchTextCalendarEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
         }
         
@@ -292,7 +292,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnSearchTextListEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSearchTextListEventHandler)(System.Delegate.Combine(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSearchTextListEventHandler>(ref this._DXnsSdkDeviceEvents_OnSearchTextListEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnSearchTextListEventHandler eh;
@@ -303,7 +303,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnSearchTextListEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSearchTextListEventHandler)(System.Delegate.Remove(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSearchTextListEventHandler>(ref this._DXnsSdkDeviceEvents_OnSearchTextListEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
         }
         
@@ -317,7 +317,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnEndSearchTextEventHandler)(System.Delegate.Combine(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnEndSearchTextEventHandler>(ref this._DXnsSdkDeviceEvents_OnEndSearchTextEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler eh;
@@ -328,7 +328,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnEndSearchTextEventHandler)(System.Delegate.Remove(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnEndSearchTextEventHandler>(ref this._DXnsSdkDeviceEvents_OnEndSearchTextEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
         }
         
@@ -342,7 +342,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetTemperatureEventHandler)(System.Delegate.Combine(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetTemperatureEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetTemperatureEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler eh;
@@ -353,7 +353,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetTemperatureEventHandler)(System.Delegate.Remove(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetTemperatureEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetTemperatureEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
         }
         
@@ -367,7 +367,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler)(System.Delegate.Combine(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetThermalAlarmEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler eh;
@@ -378,7 +378,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler)(System.Delegate.Remove(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetThermalAlarmEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
         }
         
@@ -392,7 +392,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler)(System.Delegate.Combine(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetResolutionCountEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler eh;
@@ -403,7 +403,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler)(System.Delegate.Remove(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetResolutionCountEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
         }
         
@@ -417,7 +417,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler)(System.Delegate.Combine(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetNtpInformationEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler eh;
@@ -428,7 +428,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler)(System.Delegate.Remove(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetNtpInformationEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
         }
         
@@ -442,7 +442,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler)(System.Delegate.Combine(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler>(ref this._DXnsSdkDeviceEvents_OnSetNtpInformationEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
             remove {
                 _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler eh;
@@ -453,7 +453,7 @@ namespace AxXNSSDKDEVICELib {
                     _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler)(System.Delegate.Remove(eh2, value)));
                     eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler>(ref this._DXnsSdkDeviceEvents_OnSetNtpInformationEvent, eh3, eh2);
                 }
-                while ((eh != eh2));
+                while (((object)eh != (object)eh2));
             }
         }
         
