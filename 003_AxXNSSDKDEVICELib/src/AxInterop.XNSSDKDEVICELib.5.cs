@@ -1148,7 +1148,7 @@ namespace AxXNSSDKDEVICELib
 				_DXnsSdkDeviceEvents_OnMotionSearchEvent(sender, e);
 		}
 		/// <summary>
-		/// OnOnCallbackEvent is relayed like the others; the wrapper does not inspect e.
+		/// OnCallbackEvent is relayed like the others; the wrapper does not inspect e.
 		/// </summary>
 		internal void RaiseOnOnCallbackEvent(object sender, _DXnsSdkDeviceEvents_OnCallbackEventEvent e)
 		{
@@ -1187,7 +1187,7 @@ namespace AxXNSSDKDEVICELib
 		}
 		/// <summary>
 		/// Position-search results and the end-of-search notice come through two separate events,
-		/// OnOnSearchPosList and OnOnEndSearchPos.
+		/// OnSearchPosList and OnEndSearchPos.
 		/// </summary>
 		internal void RaiseOnOnSearchPosList(object sender, _DXnsSdkDeviceEvents_OnSearchPosListEvent e)
 		{
