@@ -13,447 +13,447 @@ namespace AxXNSSDKDEVICELib {
         /// </summary>
         public event _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler OnAudioDetectionEventChanged {
             add {
-                _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler eh;
-                _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler eh2;
+                _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler oldHandler;
                 // The stored handler list is read once before the loop. Each retry then reuses the
                 // value that CompareExchange returned, so the field is not read again.
-                eh = this._DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEvent;
+                currentHandler = this._DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEvent;
                 do {
-                    eh2 = eh;
-                    // Delegate.Combine never changes eh2. It returns a new invocation list with
+                    oldHandler = currentHandler;
+                    // Delegate.Combine never changes oldHandler. It returns a new invocation list with
                     // value appended, so the snapshot stays valid for the comparison below.
                     // Combining with a null list returns value alone, and a null value leaves the
                     // list unchanged.
-                    _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler)(System.Delegate.Combine(eh2, value)));
+                    _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler)(System.Delegate.Combine(oldHandler, value)));
                     // CompareExchange stores the combined list only if the stored handler list
-                    // still equals eh2, the snapshot it was built from, and returns whatever was
+                    // still equals oldHandler, the snapshot it was built from, and returns whatever was
                     // stored at the time of the call. If another thread subscribed or unsubscribed
-                    // in between, the returned value differs from eh2, and the loop rebuilds from
+                    // in between, the returned value differs from oldHandler, and the loop rebuilds from
                     // that newer list. This way no concurrent change is lost, and no lock is
                     // taken.
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler>(ref this._DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEvent, eh3, eh2);
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler>(ref this._DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler eh;
-                _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler eh2;
+                _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler oldHandler;
                 // The starting snapshot for removal. It may already be stale by the time
                 // CompareExchange runs, and the loop handles that case.
-                eh = this._DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEvent;
+                currentHandler = this._DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEvent;
                 do {
-                    eh2 = eh;
+                    oldHandler = currentHandler;
                     // Delegate.Remove takes out the last occurrence of value, so a handler added
                     // twice needs two removals. Removing a handler that is not in the list returns
                     // the list unchanged. Removing the only handler yields null, which means no
                     // subscribers are left.
-                    _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler)(System.Delegate.Remove(eh2, value)));
+                    _DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler)(System.Delegate.Remove(oldHandler, value)));
                     // The same compare-and-swap retry as in add. A removal that races with an add
                     // on another thread is retried against the newer list, so neither change
                     // overwrites the other.
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler>(ref this._DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEvent, eh3, eh2);
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEventHandler>(ref this._DXnsSdkDeviceEvents_OnAudioDetectionEventChangedEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
         }
         
         public event _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler OnAMDEventChanged {
             add {
-                _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler eh;
-                _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnAMDEventChangedEvent;
+                _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnAMDEventChangedEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler>(ref this._DXnsSdkDeviceEvents_OnAMDEventChangedEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler>(ref this._DXnsSdkDeviceEvents_OnAMDEventChangedEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler eh;
-                _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnAMDEventChangedEvent;
+                _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnAMDEventChangedEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler>(ref this._DXnsSdkDeviceEvents_OnAMDEventChangedEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnAMDEventChangedEventHandler>(ref this._DXnsSdkDeviceEvents_OnAMDEventChangedEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
         }
         
         public event _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler OnSystemEventChanged {
             add {
-                _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler eh;
-                _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnSystemEventChangedEvent;
+                _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnSystemEventChangedEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler>(ref this._DXnsSdkDeviceEvents_OnSystemEventChangedEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler>(ref this._DXnsSdkDeviceEvents_OnSystemEventChangedEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler eh;
-                _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnSystemEventChangedEvent;
+                _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnSystemEventChangedEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler>(ref this._DXnsSdkDeviceEvents_OnSystemEventChangedEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSystemEventChangedEventHandler>(ref this._DXnsSdkDeviceEvents_OnSystemEventChangedEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
         }
         
         public event _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler OnHDDHighTemperature {
             add {
-                _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler eh;
-                _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnHDDHighTemperatureEvent;
+                _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnHDDHighTemperatureEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler>(ref this._DXnsSdkDeviceEvents_OnHDDHighTemperatureEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler>(ref this._DXnsSdkDeviceEvents_OnHDDHighTemperatureEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler eh;
-                _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnHDDHighTemperatureEvent;
+                _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnHDDHighTemperatureEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler>(ref this._DXnsSdkDeviceEvents_OnHDDHighTemperatureEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnHDDHighTemperatureEventHandler>(ref this._DXnsSdkDeviceEvents_OnHDDHighTemperatureEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
         }
         
         public event _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler OnChangeDeviceAdminPassword {
             add {
-                _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler eh;
-                _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEvent;
+                _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler>(ref this._DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler>(ref this._DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler eh;
-                _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEvent;
+                _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler>(ref this._DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEventHandler>(ref this._DXnsSdkDeviceEvents_OnChangeDeviceAdminPasswordEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
         }
         
         public event _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler OnDeviceLogBackup {
             add {
-                _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler eh;
-                _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnDeviceLogBackupEvent;
+                _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnDeviceLogBackupEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler>(ref this._DXnsSdkDeviceEvents_OnDeviceLogBackupEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler>(ref this._DXnsSdkDeviceEvents_OnDeviceLogBackupEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler eh;
-                _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnDeviceLogBackupEvent;
+                _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnDeviceLogBackupEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler>(ref this._DXnsSdkDeviceEvents_OnDeviceLogBackupEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnDeviceLogBackupEventHandler>(ref this._DXnsSdkDeviceEvents_OnDeviceLogBackupEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
         }
         
         public event _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler OnEndDeviceLogBackup {
             add {
-                _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler eh;
-                _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnEndDeviceLogBackupEvent;
+                _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnEndDeviceLogBackupEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler>(ref this._DXnsSdkDeviceEvents_OnEndDeviceLogBackupEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler>(ref this._DXnsSdkDeviceEvents_OnEndDeviceLogBackupEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler eh;
-                _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnEndDeviceLogBackupEvent;
+                _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnEndDeviceLogBackupEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler>(ref this._DXnsSdkDeviceEvents_OnEndDeviceLogBackupEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnEndDeviceLogBackupEventHandler>(ref this._DXnsSdkDeviceEvents_OnEndDeviceLogBackupEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
         }
         
         public event _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler OnGetPtzPosNormalize {
             add {
-                _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler eh;
-                _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEvent;
+                _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler eh;
-                _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEvent;
+                _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetPtzPosNormalizeEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
         }
         
         public event _DXnsSdkDeviceEvents_OnTextOccurEventHandler OnTextOccur {
             add {
-                _DXnsSdkDeviceEvents_OnTextOccurEventHandler eh;
-                _DXnsSdkDeviceEvents_OnTextOccurEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnTextOccurEvent;
+                _DXnsSdkDeviceEvents_OnTextOccurEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnTextOccurEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnTextOccurEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnTextOccurEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnTextOccurEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnTextOccurEventHandler>(ref this._DXnsSdkDeviceEvents_OnTextOccurEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnTextOccurEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnTextOccurEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnTextOccurEventHandler>(ref this._DXnsSdkDeviceEvents_OnTextOccurEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnTextOccurEventHandler eh;
-                _DXnsSdkDeviceEvents_OnTextOccurEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnTextOccurEvent;
+                _DXnsSdkDeviceEvents_OnTextOccurEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnTextOccurEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnTextOccurEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnTextOccurEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnTextOccurEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnTextOccurEventHandler>(ref this._DXnsSdkDeviceEvents_OnTextOccurEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnTextOccurEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnTextOccurEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnTextOccurEventHandler>(ref this._DXnsSdkDeviceEvents_OnTextOccurEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
         }
         
         public event _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler OnSearchTextCalendar {
             add {
-                _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler eh;
-                _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnSearchTextCalendarEvent;
+                _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnSearchTextCalendarEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler>(ref this._DXnsSdkDeviceEvents_OnSearchTextCalendarEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler>(ref this._DXnsSdkDeviceEvents_OnSearchTextCalendarEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler eh;
-                _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnSearchTextCalendarEvent;
+                _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnSearchTextCalendarEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler>(ref this._DXnsSdkDeviceEvents_OnSearchTextCalendarEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSearchTextCalendarEventHandler>(ref this._DXnsSdkDeviceEvents_OnSearchTextCalendarEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
         }
         
         public event _DXnsSdkDeviceEvents_OnSearchTextListEventHandler OnSearchTextList {
             add {
-                _DXnsSdkDeviceEvents_OnSearchTextListEventHandler eh;
-                _DXnsSdkDeviceEvents_OnSearchTextListEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnSearchTextListEvent;
+                _DXnsSdkDeviceEvents_OnSearchTextListEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnSearchTextListEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnSearchTextListEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnSearchTextListEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSearchTextListEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSearchTextListEventHandler>(ref this._DXnsSdkDeviceEvents_OnSearchTextListEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnSearchTextListEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnSearchTextListEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSearchTextListEventHandler>(ref this._DXnsSdkDeviceEvents_OnSearchTextListEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnSearchTextListEventHandler eh;
-                _DXnsSdkDeviceEvents_OnSearchTextListEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnSearchTextListEvent;
+                _DXnsSdkDeviceEvents_OnSearchTextListEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnSearchTextListEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnSearchTextListEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnSearchTextListEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSearchTextListEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSearchTextListEventHandler>(ref this._DXnsSdkDeviceEvents_OnSearchTextListEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnSearchTextListEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnSearchTextListEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSearchTextListEventHandler>(ref this._DXnsSdkDeviceEvents_OnSearchTextListEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
         }
         
         public event _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler OnEndSearchText {
             add {
-                _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler eh;
-                _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnEndSearchTextEvent;
+                _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnEndSearchTextEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnEndSearchTextEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnEndSearchTextEventHandler>(ref this._DXnsSdkDeviceEvents_OnEndSearchTextEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnEndSearchTextEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnEndSearchTextEventHandler>(ref this._DXnsSdkDeviceEvents_OnEndSearchTextEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler eh;
-                _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnEndSearchTextEvent;
+                _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnEndSearchTextEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnEndSearchTextEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnEndSearchTextEventHandler>(ref this._DXnsSdkDeviceEvents_OnEndSearchTextEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnEndSearchTextEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnEndSearchTextEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnEndSearchTextEventHandler>(ref this._DXnsSdkDeviceEvents_OnEndSearchTextEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
         }
         
         public event _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler OnGetTemperature {
             add {
-                _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler eh;
-                _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnGetTemperatureEvent;
+                _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnGetTemperatureEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetTemperatureEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetTemperatureEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetTemperatureEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnGetTemperatureEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetTemperatureEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetTemperatureEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler eh;
-                _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnGetTemperatureEvent;
+                _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnGetTemperatureEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetTemperatureEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetTemperatureEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetTemperatureEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnGetTemperatureEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnGetTemperatureEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetTemperatureEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetTemperatureEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
         }
         
         public event _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler OnGetThermalAlarm {
             add {
-                _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler eh;
-                _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnGetThermalAlarmEvent;
+                _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnGetThermalAlarmEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetThermalAlarmEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetThermalAlarmEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler eh;
-                _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnGetThermalAlarmEvent;
+                _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnGetThermalAlarmEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetThermalAlarmEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetThermalAlarmEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetThermalAlarmEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
         }
         
         public event _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler OnGetResolutionCount {
             add {
-                _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler eh;
-                _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnGetResolutionCountEvent;
+                _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnGetResolutionCountEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetResolutionCountEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetResolutionCountEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler eh;
-                _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnGetResolutionCountEvent;
+                _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnGetResolutionCountEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetResolutionCountEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetResolutionCountEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetResolutionCountEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
         }
         
         public event _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler OnGetNtpInformation {
             add {
-                _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler eh;
-                _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnGetNtpInformationEvent;
+                _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnGetNtpInformationEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetNtpInformationEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetNtpInformationEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler eh;
-                _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnGetNtpInformationEvent;
+                _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnGetNtpInformationEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetNtpInformationEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnGetNtpInformationEventHandler>(ref this._DXnsSdkDeviceEvents_OnGetNtpInformationEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
         }
         
         public event _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler OnSetNtpInformation {
             add {
-                _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler eh;
-                _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnSetNtpInformationEvent;
+                _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnSetNtpInformationEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler)(System.Delegate.Combine(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler>(ref this._DXnsSdkDeviceEvents_OnSetNtpInformationEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler>(ref this._DXnsSdkDeviceEvents_OnSetNtpInformationEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler eh;
-                _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler eh2;
-                eh = this._DXnsSdkDeviceEvents_OnSetNtpInformationEvent;
+                _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler currentHandler;
+                _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler oldHandler;
+                currentHandler = this._DXnsSdkDeviceEvents_OnSetNtpInformationEvent;
                 do {
-                    eh2 = eh;
-                    _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler eh3 = ((_DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler)(System.Delegate.Remove(eh2, value)));
-                    eh = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler>(ref this._DXnsSdkDeviceEvents_OnSetNtpInformationEvent, eh3, eh2);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange<_DXnsSdkDeviceEvents_OnSetNtpInformationEventHandler>(ref this._DXnsSdkDeviceEvents_OnSetNtpInformationEvent, newHandler, oldHandler);
                 }
-                while (((object)eh != (object)eh2));
+                while (((object)currentHandler != (object)oldHandler));
             }
         }
         

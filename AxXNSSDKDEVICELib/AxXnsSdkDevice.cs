@@ -209,44 +209,44 @@ namespace AxXNSSDKDEVICELib {
             add {
                 // This read is only a starting guess; a stale value costs one extra pass of the
                 // loop, never a lost handler.
-                _DXnsSdkDeviceEvents_OnControlLocalNameChangedEventHandler handler = _DXnsSdkDeviceEvents_OnControlLocalNameChangedEvent;
-                _DXnsSdkDeviceEvents_OnControlLocalNameChangedEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnControlLocalNameChangedEventHandler currentHandler = _DXnsSdkDeviceEvents_OnControlLocalNameChangedEvent;
+                _DXnsSdkDeviceEvents_OnControlLocalNameChangedEventHandler oldHandler;
                 do {
                     // The snapshot used for both the Combine and the comparison must be the same
                     // reference. Rebuilding from a fresh read of the field would make the
                     // comparison meaningless.
-                    wrappedHandler = handler;
+                    oldHandler = currentHandler;
                     // Combine with a null value returns the snapshot unchanged, so adding null is
                     // a no-op. Combine with a null snapshot returns value itself, which is how the
                     // first subscriber starts the list. Adding the same handler twice stores it
                     // twice, and it will then run twice per raise.
-                    _DXnsSdkDeviceEvents_OnControlLocalNameChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnControlLocalNameChangedEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
+                    _DXnsSdkDeviceEvents_OnControlLocalNameChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnControlLocalNameChangedEventHandler)(System.Delegate.Combine(oldHandler, value)));
                     // CompareExchange writes newHandler only when the field still equals
-                    // wrappedHandler by reference, and always returns what the field held before
+                    // oldHandler by reference, and always returns what the field held before
                     // the call. A return equal to the snapshot therefore means the write happened.
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnControlLocalNameChangedEvent, newHandler, wrappedHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnControlLocalNameChangedEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
             // Removal uses the same retry loop as add, so a remove racing with an add on another
             // thread cannot undo that add.
             remove {
-                _DXnsSdkDeviceEvents_OnControlLocalNameChangedEventHandler handler = _DXnsSdkDeviceEvents_OnControlLocalNameChangedEvent;
-                _DXnsSdkDeviceEvents_OnControlLocalNameChangedEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnControlLocalNameChangedEventHandler currentHandler = _DXnsSdkDeviceEvents_OnControlLocalNameChangedEvent;
+                _DXnsSdkDeviceEvents_OnControlLocalNameChangedEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
+                    oldHandler = currentHandler;
                     // Remove drops only the last occurrence of value, so a handler added twice
                     // must be removed twice. Removing a handler that is not subscribed returns the
                     // snapshot unchanged, and the loop exits after one pass. Removing the last
                     // handler leaves the field null, which is why a raiser must check for null
                     // before invoking.
-                    _DXnsSdkDeviceEvents_OnControlLocalNameChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnControlLocalNameChangedEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
+                    _DXnsSdkDeviceEvents_OnControlLocalNameChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnControlLocalNameChangedEventHandler)(System.Delegate.Remove(oldHandler, value)));
                     // The comparison target is the snapshot, not the field re-read. If the list
                     // changed since the snapshot, the write is skipped and the remove is
                     // recomputed against the newer list.
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnControlLocalNameChangedEvent, newHandler, wrappedHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnControlLocalNameChangedEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
         }
         
@@ -256,27 +256,27 @@ namespace AxXNSSDKDEVICELib {
         /// </summary>
         public event _DXnsSdkDeviceEvents_OnDeviceDetectedEventHandler OnDeviceDetected {
             add {
-                _DXnsSdkDeviceEvents_OnDeviceDetectedEventHandler handler = _DXnsSdkDeviceEvents_OnDeviceDetectedEvent;
-                _DXnsSdkDeviceEvents_OnDeviceDetectedEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnDeviceDetectedEventHandler currentHandler = _DXnsSdkDeviceEvents_OnDeviceDetectedEvent;
+                _DXnsSdkDeviceEvents_OnDeviceDetectedEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnDeviceDetectedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnDeviceDetectedEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnDeviceDetectedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnDeviceDetectedEventHandler)(System.Delegate.Combine(oldHandler, value)));
                     // A failed swap returns the newer list, and the next pass combines value into
                     // that list instead.
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnDeviceDetectedEvent, newHandler, wrappedHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnDeviceDetectedEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnDeviceDetectedEventHandler handler = _DXnsSdkDeviceEvents_OnDeviceDetectedEvent;
-                _DXnsSdkDeviceEvents_OnDeviceDetectedEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnDeviceDetectedEventHandler currentHandler = _DXnsSdkDeviceEvents_OnDeviceDetectedEvent;
+                _DXnsSdkDeviceEvents_OnDeviceDetectedEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnDeviceDetectedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnDeviceDetectedEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnDeviceDetectedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnDeviceDetectedEventHandler)(System.Delegate.Remove(oldHandler, value)));
                     // A remove of an absent handler leaves this list as it was.
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnDeviceDetectedEvent, newHandler, wrappedHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnDeviceDetectedEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
         }
         
@@ -286,26 +286,26 @@ namespace AxXNSSDKDEVICELib {
         /// </summary>
         public event _DXnsSdkDeviceEvents_OnConnectFailedEventHandler OnConnectFailed {
             add {
-                _DXnsSdkDeviceEvents_OnConnectFailedEventHandler handler = _DXnsSdkDeviceEvents_OnConnectFailedEvent;
-                _DXnsSdkDeviceEvents_OnConnectFailedEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnConnectFailedEventHandler currentHandler = _DXnsSdkDeviceEvents_OnConnectFailedEvent;
+                _DXnsSdkDeviceEvents_OnConnectFailedEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnConnectFailedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnConnectFailedEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnConnectFailedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnConnectFailedEventHandler)(System.Delegate.Combine(oldHandler, value)));
                     // The publish happens only if no other thread replaced the list since the
                     // snapshot.
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnConnectFailedEvent, newHandler, wrappedHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnConnectFailedEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnConnectFailedEventHandler handler = _DXnsSdkDeviceEvents_OnConnectFailedEvent;
-                _DXnsSdkDeviceEvents_OnConnectFailedEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnConnectFailedEventHandler currentHandler = _DXnsSdkDeviceEvents_OnConnectFailedEvent;
+                _DXnsSdkDeviceEvents_OnConnectFailedEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnConnectFailedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnConnectFailedEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnConnectFailedEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnConnectFailedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnConnectFailedEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnConnectFailedEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
         }
         
@@ -315,24 +315,24 @@ namespace AxXNSSDKDEVICELib {
         /// </summary>
         public event _DXnsSdkDeviceEvents_OnSearchCalendarEventHandler OnSearchCalendar {
             add {
-                _DXnsSdkDeviceEvents_OnSearchCalendarEventHandler handler = _DXnsSdkDeviceEvents_OnSearchCalendarEvent;
-                _DXnsSdkDeviceEvents_OnSearchCalendarEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnSearchCalendarEventHandler currentHandler = _DXnsSdkDeviceEvents_OnSearchCalendarEvent;
+                _DXnsSdkDeviceEvents_OnSearchCalendarEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnSearchCalendarEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnSearchCalendarEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnSearchCalendarEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnSearchCalendarEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnSearchCalendarEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnSearchCalendarEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnSearchCalendarEventHandler handler = _DXnsSdkDeviceEvents_OnSearchCalendarEvent;
-                _DXnsSdkDeviceEvents_OnSearchCalendarEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnSearchCalendarEventHandler currentHandler = _DXnsSdkDeviceEvents_OnSearchCalendarEvent;
+                _DXnsSdkDeviceEvents_OnSearchCalendarEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnSearchCalendarEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnSearchCalendarEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnSearchCalendarEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnSearchCalendarEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnSearchCalendarEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnSearchCalendarEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
         }
         
@@ -341,24 +341,24 @@ namespace AxXNSSDKDEVICELib {
         /// </summary>
         public event _DXnsSdkDeviceEvents_OnSearchDayEventHandler OnSearchDay {
             add {
-                _DXnsSdkDeviceEvents_OnSearchDayEventHandler handler = _DXnsSdkDeviceEvents_OnSearchDayEvent;
-                _DXnsSdkDeviceEvents_OnSearchDayEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnSearchDayEventHandler currentHandler = _DXnsSdkDeviceEvents_OnSearchDayEvent;
+                _DXnsSdkDeviceEvents_OnSearchDayEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnSearchDayEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnSearchDayEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnSearchDayEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnSearchDayEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnSearchDayEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnSearchDayEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnSearchDayEventHandler handler = _DXnsSdkDeviceEvents_OnSearchDayEvent;
-                _DXnsSdkDeviceEvents_OnSearchDayEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnSearchDayEventHandler currentHandler = _DXnsSdkDeviceEvents_OnSearchDayEvent;
+                _DXnsSdkDeviceEvents_OnSearchDayEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnSearchDayEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnSearchDayEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnSearchDayEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnSearchDayEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnSearchDayEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnSearchDayEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
         }
         
@@ -368,24 +368,24 @@ namespace AxXNSSDKDEVICELib {
         /// </summary>
         public event _DXnsSdkDeviceEvents_OnGetPresetListEventHandler OnGetPresetList {
             add {
-                _DXnsSdkDeviceEvents_OnGetPresetListEventHandler handler = _DXnsSdkDeviceEvents_OnGetPresetListEvent;
-                _DXnsSdkDeviceEvents_OnGetPresetListEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnGetPresetListEventHandler currentHandler = _DXnsSdkDeviceEvents_OnGetPresetListEvent;
+                _DXnsSdkDeviceEvents_OnGetPresetListEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnGetPresetListEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnGetPresetListEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnGetPresetListEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnGetPresetListEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnGetPresetListEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnGetPresetListEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnGetPresetListEventHandler handler = _DXnsSdkDeviceEvents_OnGetPresetListEvent;
-                _DXnsSdkDeviceEvents_OnGetPresetListEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnGetPresetListEventHandler currentHandler = _DXnsSdkDeviceEvents_OnGetPresetListEvent;
+                _DXnsSdkDeviceEvents_OnGetPresetListEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnGetPresetListEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnGetPresetListEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnGetPresetListEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnGetPresetListEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnGetPresetListEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnGetPresetListEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
         }
         
@@ -395,24 +395,24 @@ namespace AxXNSSDKDEVICELib {
         /// </summary>
         public event _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEventHandler OnUploadSoftwareProgress {
             add {
-                _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEventHandler handler = _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEvent;
-                _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEventHandler currentHandler = _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEvent;
+                _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnUploadSoftwareProgressEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnUploadSoftwareProgressEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEventHandler handler = _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEvent;
-                _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEventHandler currentHandler = _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEvent;
+                _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnUploadSoftwareProgressEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnUploadSoftwareProgressEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnUploadSoftwareProgressEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
         }
         
@@ -421,24 +421,24 @@ namespace AxXNSSDKDEVICELib {
         /// </summary>
         public event _DXnsSdkDeviceEvents_OnImportConfigProgressEventHandler OnImportConfigProgress {
             add {
-                _DXnsSdkDeviceEvents_OnImportConfigProgressEventHandler handler = _DXnsSdkDeviceEvents_OnImportConfigProgressEvent;
-                _DXnsSdkDeviceEvents_OnImportConfigProgressEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnImportConfigProgressEventHandler currentHandler = _DXnsSdkDeviceEvents_OnImportConfigProgressEvent;
+                _DXnsSdkDeviceEvents_OnImportConfigProgressEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnImportConfigProgressEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnImportConfigProgressEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnImportConfigProgressEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnImportConfigProgressEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnImportConfigProgressEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnImportConfigProgressEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnImportConfigProgressEventHandler handler = _DXnsSdkDeviceEvents_OnImportConfigProgressEvent;
-                _DXnsSdkDeviceEvents_OnImportConfigProgressEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnImportConfigProgressEventHandler currentHandler = _DXnsSdkDeviceEvents_OnImportConfigProgressEvent;
+                _DXnsSdkDeviceEvents_OnImportConfigProgressEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnImportConfigProgressEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnImportConfigProgressEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnImportConfigProgressEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnImportConfigProgressEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnImportConfigProgressEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnImportConfigProgressEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
         }
         
@@ -447,24 +447,24 @@ namespace AxXNSSDKDEVICELib {
         /// </summary>
         public event _DXnsSdkDeviceEvents_OnExportConfigProgressEventHandler OnExportConfigProgress {
             add {
-                _DXnsSdkDeviceEvents_OnExportConfigProgressEventHandler handler = _DXnsSdkDeviceEvents_OnExportConfigProgressEvent;
-                _DXnsSdkDeviceEvents_OnExportConfigProgressEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnExportConfigProgressEventHandler currentHandler = _DXnsSdkDeviceEvents_OnExportConfigProgressEvent;
+                _DXnsSdkDeviceEvents_OnExportConfigProgressEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnExportConfigProgressEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnExportConfigProgressEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnExportConfigProgressEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnExportConfigProgressEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnExportConfigProgressEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnExportConfigProgressEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnExportConfigProgressEventHandler handler = _DXnsSdkDeviceEvents_OnExportConfigProgressEvent;
-                _DXnsSdkDeviceEvents_OnExportConfigProgressEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnExportConfigProgressEventHandler currentHandler = _DXnsSdkDeviceEvents_OnExportConfigProgressEvent;
+                _DXnsSdkDeviceEvents_OnExportConfigProgressEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnExportConfigProgressEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnExportConfigProgressEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnExportConfigProgressEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnExportConfigProgressEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnExportConfigProgressEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnExportConfigProgressEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
         }
         
@@ -474,24 +474,24 @@ namespace AxXNSSDKDEVICELib {
         /// </summary>
         public event _DXnsSdkDeviceEvents_OnDeviceStatusChangedEventHandler OnDeviceStatusChanged {
             add {
-                _DXnsSdkDeviceEvents_OnDeviceStatusChangedEventHandler handler = _DXnsSdkDeviceEvents_OnDeviceStatusChangedEvent;
-                _DXnsSdkDeviceEvents_OnDeviceStatusChangedEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnDeviceStatusChangedEventHandler currentHandler = _DXnsSdkDeviceEvents_OnDeviceStatusChangedEvent;
+                _DXnsSdkDeviceEvents_OnDeviceStatusChangedEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnDeviceStatusChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnDeviceStatusChangedEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnDeviceStatusChangedEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnDeviceStatusChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnDeviceStatusChangedEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnDeviceStatusChangedEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnDeviceStatusChangedEventHandler handler = _DXnsSdkDeviceEvents_OnDeviceStatusChangedEvent;
-                _DXnsSdkDeviceEvents_OnDeviceStatusChangedEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnDeviceStatusChangedEventHandler currentHandler = _DXnsSdkDeviceEvents_OnDeviceStatusChangedEvent;
+                _DXnsSdkDeviceEvents_OnDeviceStatusChangedEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnDeviceStatusChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnDeviceStatusChangedEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnDeviceStatusChangedEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnDeviceStatusChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnDeviceStatusChangedEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnDeviceStatusChangedEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
         }
         
@@ -500,24 +500,24 @@ namespace AxXNSSDKDEVICELib {
         /// </summary>
         public event _DXnsSdkDeviceEvents_OnControlStatusChangedEventHandler OnControlStatusChanged {
             add {
-                _DXnsSdkDeviceEvents_OnControlStatusChangedEventHandler handler = _DXnsSdkDeviceEvents_OnControlStatusChangedEvent;
-                _DXnsSdkDeviceEvents_OnControlStatusChangedEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnControlStatusChangedEventHandler currentHandler = _DXnsSdkDeviceEvents_OnControlStatusChangedEvent;
+                _DXnsSdkDeviceEvents_OnControlStatusChangedEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnControlStatusChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnControlStatusChangedEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnControlStatusChangedEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnControlStatusChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnControlStatusChangedEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnControlStatusChangedEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnControlStatusChangedEventHandler handler = _DXnsSdkDeviceEvents_OnControlStatusChangedEvent;
-                _DXnsSdkDeviceEvents_OnControlStatusChangedEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnControlStatusChangedEventHandler currentHandler = _DXnsSdkDeviceEvents_OnControlStatusChangedEvent;
+                _DXnsSdkDeviceEvents_OnControlStatusChangedEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnControlStatusChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnControlStatusChangedEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnControlStatusChangedEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnControlStatusChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnControlStatusChangedEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnControlStatusChangedEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
         }
         
@@ -526,24 +526,24 @@ namespace AxXNSSDKDEVICELib {
         /// </summary>
         public event _DXnsSdkDeviceEvents_OnControlCapabilityChangedEventHandler OnControlCapabilityChanged {
             add {
-                _DXnsSdkDeviceEvents_OnControlCapabilityChangedEventHandler handler = _DXnsSdkDeviceEvents_OnControlCapabilityChangedEvent;
-                _DXnsSdkDeviceEvents_OnControlCapabilityChangedEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnControlCapabilityChangedEventHandler currentHandler = _DXnsSdkDeviceEvents_OnControlCapabilityChangedEvent;
+                _DXnsSdkDeviceEvents_OnControlCapabilityChangedEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnControlCapabilityChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnControlCapabilityChangedEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnControlCapabilityChangedEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnControlCapabilityChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnControlCapabilityChangedEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnControlCapabilityChangedEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnControlCapabilityChangedEventHandler handler = _DXnsSdkDeviceEvents_OnControlCapabilityChangedEvent;
-                _DXnsSdkDeviceEvents_OnControlCapabilityChangedEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnControlCapabilityChangedEventHandler currentHandler = _DXnsSdkDeviceEvents_OnControlCapabilityChangedEvent;
+                _DXnsSdkDeviceEvents_OnControlCapabilityChangedEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnControlCapabilityChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnControlCapabilityChangedEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnControlCapabilityChangedEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnControlCapabilityChangedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnControlCapabilityChangedEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnControlCapabilityChangedEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
         }
         
@@ -553,24 +553,24 @@ namespace AxXNSSDKDEVICELib {
         /// </summary>
         public event _DXnsSdkDeviceEvents_OnMotionEventEventHandler OnMotionEvent {
             add {
-                _DXnsSdkDeviceEvents_OnMotionEventEventHandler handler = _DXnsSdkDeviceEvents_OnMotionEventEvent;
-                _DXnsSdkDeviceEvents_OnMotionEventEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnMotionEventEventHandler currentHandler = _DXnsSdkDeviceEvents_OnMotionEventEvent;
+                _DXnsSdkDeviceEvents_OnMotionEventEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnMotionEventEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnMotionEventEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnMotionEventEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnMotionEventEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnMotionEventEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnMotionEventEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnMotionEventEventHandler handler = _DXnsSdkDeviceEvents_OnMotionEventEvent;
-                _DXnsSdkDeviceEvents_OnMotionEventEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnMotionEventEventHandler currentHandler = _DXnsSdkDeviceEvents_OnMotionEventEvent;
+                _DXnsSdkDeviceEvents_OnMotionEventEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnMotionEventEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnMotionEventEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnMotionEventEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnMotionEventEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnMotionEventEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnMotionEventEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
         }
         
@@ -579,24 +579,24 @@ namespace AxXNSSDKDEVICELib {
         /// </summary>
         public event _DXnsSdkDeviceEvents_OnSensorEventEventHandler OnSensorEvent {
             add {
-                _DXnsSdkDeviceEvents_OnSensorEventEventHandler handler = _DXnsSdkDeviceEvents_OnSensorEventEvent;
-                _DXnsSdkDeviceEvents_OnSensorEventEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnSensorEventEventHandler currentHandler = _DXnsSdkDeviceEvents_OnSensorEventEvent;
+                _DXnsSdkDeviceEvents_OnSensorEventEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnSensorEventEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnSensorEventEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnSensorEventEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnSensorEventEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnSensorEventEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnSensorEventEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnSensorEventEventHandler handler = _DXnsSdkDeviceEvents_OnSensorEventEvent;
-                _DXnsSdkDeviceEvents_OnSensorEventEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnSensorEventEventHandler currentHandler = _DXnsSdkDeviceEvents_OnSensorEventEvent;
+                _DXnsSdkDeviceEvents_OnSensorEventEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnSensorEventEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnSensorEventEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnSensorEventEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnSensorEventEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnSensorEventEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnSensorEventEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
         }
         
@@ -605,24 +605,24 @@ namespace AxXNSSDKDEVICELib {
         /// </summary>
         public event _DXnsSdkDeviceEvents_OnVideoLossEventEventHandler OnVideoLossEvent {
             add {
-                _DXnsSdkDeviceEvents_OnVideoLossEventEventHandler handler = _DXnsSdkDeviceEvents_OnVideoLossEventEvent;
-                _DXnsSdkDeviceEvents_OnVideoLossEventEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnVideoLossEventEventHandler currentHandler = _DXnsSdkDeviceEvents_OnVideoLossEventEvent;
+                _DXnsSdkDeviceEvents_OnVideoLossEventEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnVideoLossEventEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnVideoLossEventEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnVideoLossEventEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnVideoLossEventEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnVideoLossEventEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnVideoLossEventEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnVideoLossEventEventHandler handler = _DXnsSdkDeviceEvents_OnVideoLossEventEvent;
-                _DXnsSdkDeviceEvents_OnVideoLossEventEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnVideoLossEventEventHandler currentHandler = _DXnsSdkDeviceEvents_OnVideoLossEventEvent;
+                _DXnsSdkDeviceEvents_OnVideoLossEventEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnVideoLossEventEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnVideoLossEventEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnVideoLossEventEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnVideoLossEventEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnVideoLossEventEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnVideoLossEventEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
         }
         
@@ -631,24 +631,24 @@ namespace AxXNSSDKDEVICELib {
         /// </summary>
         public event _DXnsSdkDeviceEvents_OnHDDFailedEventHandler OnHDDFailed {
             add {
-                _DXnsSdkDeviceEvents_OnHDDFailedEventHandler handler = _DXnsSdkDeviceEvents_OnHDDFailedEvent;
-                _DXnsSdkDeviceEvents_OnHDDFailedEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnHDDFailedEventHandler currentHandler = _DXnsSdkDeviceEvents_OnHDDFailedEvent;
+                _DXnsSdkDeviceEvents_OnHDDFailedEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnHDDFailedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnHDDFailedEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnHDDFailedEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnHDDFailedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnHDDFailedEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnHDDFailedEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnHDDFailedEventHandler handler = _DXnsSdkDeviceEvents_OnHDDFailedEvent;
-                _DXnsSdkDeviceEvents_OnHDDFailedEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnHDDFailedEventHandler currentHandler = _DXnsSdkDeviceEvents_OnHDDFailedEvent;
+                _DXnsSdkDeviceEvents_OnHDDFailedEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnHDDFailedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnHDDFailedEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnHDDFailedEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnHDDFailedEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnHDDFailedEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnHDDFailedEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
         }
         
@@ -658,24 +658,24 @@ namespace AxXNSSDKDEVICELib {
         /// </summary>
         public event _DXnsSdkDeviceEvents_OnHDDFulledEventHandler OnHDDFulled {
             add {
-                _DXnsSdkDeviceEvents_OnHDDFulledEventHandler handler = _DXnsSdkDeviceEvents_OnHDDFulledEvent;
-                _DXnsSdkDeviceEvents_OnHDDFulledEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnHDDFulledEventHandler currentHandler = _DXnsSdkDeviceEvents_OnHDDFulledEvent;
+                _DXnsSdkDeviceEvents_OnHDDFulledEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnHDDFulledEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnHDDFulledEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnHDDFulledEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnHDDFulledEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnHDDFulledEventHandler)(System.Delegate.Combine(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnHDDFulledEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
             remove {
-                _DXnsSdkDeviceEvents_OnHDDFulledEventHandler handler = _DXnsSdkDeviceEvents_OnHDDFulledEvent;
-                _DXnsSdkDeviceEvents_OnHDDFulledEventHandler wrappedHandler;
+                _DXnsSdkDeviceEvents_OnHDDFulledEventHandler currentHandler = _DXnsSdkDeviceEvents_OnHDDFulledEvent;
+                _DXnsSdkDeviceEvents_OnHDDFulledEventHandler oldHandler;
                 do {
-                    wrappedHandler = handler;
-                    _DXnsSdkDeviceEvents_OnHDDFulledEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnHDDFulledEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnHDDFulledEvent, newHandler, wrappedHandler);
+                    oldHandler = currentHandler;
+                    _DXnsSdkDeviceEvents_OnHDDFulledEventHandler newHandler = ((_DXnsSdkDeviceEvents_OnHDDFulledEventHandler)(System.Delegate.Remove(oldHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref _DXnsSdkDeviceEvents_OnHDDFulledEvent, newHandler, oldHandler);
                 }
-                    while ((object.ReferenceEquals(handler, wrappedHandler) == false));
+                    while ((object.ReferenceEquals(currentHandler, oldHandler) == false));
             }
         }
     }
