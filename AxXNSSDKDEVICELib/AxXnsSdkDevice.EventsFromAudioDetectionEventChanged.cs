@@ -468,12 +468,10 @@ namespace AxXNSSDKDEVICELib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PreKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = default(int);
             // The result of the hosted control is returned unchanged, with no check of its value.
             // The meaning of the integer, for example a key or a status code, is left to the
             // caller.
-            p0 = ((int)(this.ocx.PreKey(nNextKey)));
-            return p0;
+            return this.ocx.PreKey(nNextKey);
         }
         
         /// <summary>
@@ -485,9 +483,7 @@ namespace AxXNSSDKDEVICELib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("NextKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = default(int);
-            p0 = ((int)(this.ocx.NextKey(nPreKey)));
-            return p0;
+            return this.ocx.NextKey(nPreKey);
         }
         
         /// <summary>
@@ -497,23 +493,19 @@ namespace AxXNSSDKDEVICELib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EndKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = default(int);
-            p0 = ((int)(this.ocx.EndKey()));
-            return p0;
+            return this.ocx.EndKey();
         }
         
         /// <summary>
         /// The key passed here is forwarded as is, and no range check is made in the wrapper. The
-        /// string can be whatever the hosted control hands back. The cast only re-types it, so
-        /// callers should not assume it is non-empty.
+        /// string can be whatever the hosted control hands back, so callers should not assume it
+        /// is non-empty.
         /// </summary>
         public virtual string GetEmailInfo_To(int nKey) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEmailInfo_To", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string p0 = default(string);
-            p0 = ((string)(this.ocx.GetEmailInfo_To(nKey)));
-            return p0;
+            return this.ocx.GetEmailInfo_To(nKey);
         }
         
         /// <summary>
@@ -523,9 +515,7 @@ namespace AxXNSSDKDEVICELib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEmailInfo_Cc", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string p0 = default(string);
-            p0 = ((string)(this.ocx.GetEmailInfo_Cc(nKey)));
-            return p0;
+            return this.ocx.GetEmailInfo_Cc(nKey);
         }
         
         /// <summary>
@@ -535,9 +525,7 @@ namespace AxXNSSDKDEVICELib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEmailInfo_EventType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = default(int);
-            p0 = ((int)(this.ocx.GetEmailInfo_EventType(nKey)));
-            return p0;
+            return this.ocx.GetEmailInfo_EventType(nKey);
         }
         
         /// <summary>
@@ -548,9 +536,7 @@ namespace AxXNSSDKDEVICELib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteEmailInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = default(int);
-            p0 = ((int)(this.ocx.DeleteEmailInfo(nKey)));
-            return p0;
+            return this.ocx.DeleteEmailInfo(nKey);
         }
         
         /// <summary>
@@ -561,9 +547,7 @@ namespace AxXNSSDKDEVICELib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SendTest", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = default(int);
-            p0 = ((int)(this.ocx.SendTest(nKey)));
-            return p0;
+            return this.ocx.SendTest(nKey);
         }
         
         /// <summary>
@@ -575,9 +559,7 @@ namespace AxXNSSDKDEVICELib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StartAviBackup", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = default(int);
-            p0 = ((int)(this.ocx.StartAviBackup(hDevice, nControlID, szFile, tStart, tEnd, nTrackID)));
-            return p0;
+            return this.ocx.StartAviBackup(hDevice, nControlID, szFile, tStart, tEnd, nTrackID);
         }
         
         /// <summary>
@@ -588,9 +570,7 @@ namespace AxXNSSDKDEVICELib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StopAviBackup", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = default(int);
-            p0 = ((int)(this.ocx.StopAviBackup(hDevice, nControlID)));
-            return p0;
+            return this.ocx.StopAviBackup(hDevice, nControlID);
         }
         
         /// <summary>
@@ -601,9 +581,7 @@ namespace AxXNSSDKDEVICELib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StartAviLocalRecording", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = default(int);
-            p0 = ((int)(this.ocx.StartAviLocalRecording(hDevice, nControlID, szFile)));
-            return p0;
+            return this.ocx.StartAviLocalRecording(hDevice, nControlID, szFile);
         }
         
         /// <summary>
@@ -613,9 +591,7 @@ namespace AxXNSSDKDEVICELib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StopAviLocalRecording", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = default(int);
-            p0 = ((int)(this.ocx.StopAviLocalRecording(hDevice, nControlID)));
-            return p0;
+            return this.ocx.StopAviLocalRecording(hDevice, nControlID);
         }
         
         /// <summary>
@@ -626,9 +602,7 @@ namespace AxXNSSDKDEVICELib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string p0 = default(string);
-            p0 = ((string)(this.ocx.GetDisplayName(hDeivce)));
-            return p0;
+            return this.ocx.GetDisplayName(hDeivce);
         }
         
         /// <summary>
@@ -639,9 +613,7 @@ namespace AxXNSSDKDEVICELib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetVideoFrameInfoReceived", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = default(int);
-            p0 = ((int)(this.ocx.SetVideoFrameInfoReceived(hDevice, nControlID, nMediaType, bFlag)));
-            return p0;
+            return this.ocx.SetVideoFrameInfoReceived(hDevice, nControlID, nMediaType, bFlag);
         }
         
         /// <summary>
@@ -652,9 +624,7 @@ namespace AxXNSSDKDEVICELib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetStartRecordingTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = default(int);
-            p0 = ((int)(this.ocx.GetStartRecordingTime(hDevice)));
-            return p0;
+            return this.ocx.GetStartRecordingTime(hDevice);
         }
         
         /// <summary>
@@ -665,9 +635,7 @@ namespace AxXNSSDKDEVICELib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEndRecordingTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = default(int);
-            p0 = ((int)(this.ocx.GetEndRecordingTime(hDevice)));
-            return p0;
+            return this.ocx.GetEndRecordingTime(hDevice);
         }
     }
 }

@@ -844,7 +844,7 @@ namespace AxXNSSDKDEVICELib
             }
             // The control's result is returned as a double. No rounding or conversion to another
             // type happens here.
-            double retVal = ((double)(this.ocx.GetFindDouble(hFind, nIndex)));
+            double retVal = this.ocx.GetFindDouble(hFind, nIndex);
             return retVal;
         }
 
