@@ -47,32 +47,15 @@ namespace XNSSDKDEVICELib
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            // These 16 bytes are the interface ID of the outgoing event interface requested from
-            // the container. The Guid constructor accepts only an array of exactly 16 bytes.
-            System.Guid m_ctlCLSID = new System.Guid(new byte[] {
-                        240,
-                        239,
-                        122,
-                        92,
-                        251,
-                        209,
-                        150,
-                        67,
-                        165,
-                        8,
-                        121,
-                        32,
-                        124,
-                        56,
-                        245,
-                        233});
+            // The interface ID of the outgoing event interface requested from the container.
+            System.Guid eventInterfaceId = typeof(XNSSDKDEVICELib._DXnsSdkDeviceEvents).GUID;
             // If the container cannot supply this interface, the call throws. m_ConnectionPoint
             // then stays null and no new list is made, so the calling add fails without side
             // effects and the next add tries the lookup again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref m_ctlCLSID, out pConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out pConnectionPoint);
             // Both this assignment and the list creation happen under the caller's lock, so no add
             // or remove ever observes one of the two fields updated without the other.
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            m_ConnectionPoint = pConnectionPoint;
             // Replaces the list reference. When Init is reached after a teardown, the old list was
             // already set to null together with m_ConnectionPoint, so no registered helper is
             // dropped here.
