@@ -188,14 +188,14 @@ namespace XNSSDKDEVICELib
         /// NullReferenceException. Copy the field to a local first if handlers can be removed while
         /// events are arriving.
         /// </summary>
-        public void OnControlLocalNameChanged(int dwSenderGUID, int nLocalNameID)
+        public void OnControlLocalNameChanged(int nDeviceID, int nControlID)
         {
             if (m_OnControlLocalNameChangedDelegate != null)
             {
                 // The handler runs on whatever thread COM uses to deliver the event. An exception
                 // from the handler propagates back into the COM caller, because nothing here
                 // catches it.
-                m_OnControlLocalNameChangedDelegate(dwSenderGUID, nLocalNameID);
+                m_OnControlLocalNameChangedDelegate(nDeviceID, nControlID);
                 // The return is redundant: nothing follows the if block, so removing it changes no
                 // behaviour.
                 return;
@@ -203,644 +203,612 @@ namespace XNSSDKDEVICELib
         } // *** public void OnControlLocalNameChanged()
 
         /// <summary>
-        /// Discovery events carry no dwSenderGUID, unlike most events; the device is identified
-        /// only by the strings and nDeviceTableIndex passed in.
+        /// Discovery events carry no device ID, unlike most events; the device is identified only
+        /// by the strings and ports passed in.
         /// </summary>
-        public void OnDeviceDetected(String strName, String strURL, String strVideoURL, String strMac, String strIP, String strMask, String strGateway, int nHTTP, int nServerPort, int nDeviceTableIndex)
+        public void OnDeviceDetected(String szVendorName, String szModelName, String szDeviceName, String szIP, String szSubnetMask, String szGateway, String szMac, int nPort, int nHttpPort, int bSupportIpInstall)
         {
             if (m_OnDeviceDetectedDelegate != null)
             {
-                m_OnDeviceDetectedDelegate(strName, strURL, strVideoURL, strMac, strIP, strMask, strGateway, nHTTP, nServerPort, nDeviceTableIndex);
+                m_OnDeviceDetectedDelegate(szVendorName, szModelName, szDeviceName, szIP, szSubnetMask, szGateway, szMac, nPort, nHttpPort, bSupportIpInstall);
                 return;
             }
         } // *** public void OnDeviceDetected()
 
-        /// <summary>
-        /// wParam and lParam are opaque integers passed through as received; their meaning depends
-        /// on the event.
-        /// </summary>
-        public void OnConnectFailed(int dwSenderGUID, int wParam)
+        public void OnConnectFailed(int nDeviceID, int nErrorCode)
         {
             if (m_OnConnectFailedDelegate != null)
             {
-                m_OnConnectFailedDelegate(dwSenderGUID, wParam);
+                m_OnConnectFailedDelegate(nDeviceID, nErrorCode);
                 return;
             }
         } // *** public void OnConnectFailed()
 
-        public void OnSearchCalendar(int dwSenderGUID, int wParam, int lParam)
+        public void OnSearchCalendar(int nDeviceID, int nControlID, int nRecDay)
         {
             if (m_OnSearchCalendarDelegate != null)
             {
-                m_OnSearchCalendarDelegate(dwSenderGUID, wParam, lParam);
+                m_OnSearchCalendarDelegate(nDeviceID, nControlID, nRecDay);
                 return;
             }
         } // *** public void OnSearchCalendar()
 
-        public void OnSearchDay(int dwSenderGUID, int wParam, int lParam)
+        public void OnSearchDay(int nDeviceID, int nControlID, int hTimeline)
         {
             if (m_OnSearchDayDelegate != null)
             {
-                m_OnSearchDayDelegate(dwSenderGUID, wParam, lParam);
+                m_OnSearchDayDelegate(nDeviceID, nControlID, hTimeline);
                 return;
             }
         } // *** public void OnSearchDay()
 
-        public void OnGetPresetList(int dwSenderGUID, int wParam, int lParam)
+        public void OnGetPresetList(int nDeviceID, int nControlID, int hPresetListList)
         {
             if (m_OnGetPresetListDelegate != null)
             {
-                m_OnGetPresetListDelegate(dwSenderGUID, wParam, lParam);
+                m_OnGetPresetListDelegate(nDeviceID, nControlID, hPresetListList);
                 return;
             }
         } // *** public void OnGetPresetList()
 
-        public void OnUploadSoftwareProgress(int dwSenderGUID, int wParam, int lParam)
+        public void OnUploadSoftwareProgress(int nDeviceID, int nErrorCode, int nProgress)
         {
             if (m_OnUploadSoftwareProgressDelegate != null)
             {
-                m_OnUploadSoftwareProgressDelegate(dwSenderGUID, wParam, lParam);
+                m_OnUploadSoftwareProgressDelegate(nDeviceID, nErrorCode, nProgress);
                 return;
             }
         } // *** public void OnUploadSoftwareProgress()
 
-        public void OnImportConfigProgress(int dwSenderGUID, int wParam, int lParam)
+        public void OnImportConfigProgress(int nDeviceID, int nErrorCode, int nProgress)
         {
             if (m_OnImportConfigProgressDelegate != null)
             {
-                m_OnImportConfigProgressDelegate(dwSenderGUID, wParam, lParam);
+                m_OnImportConfigProgressDelegate(nDeviceID, nErrorCode, nProgress);
                 return;
             }
         } // *** public void OnImportConfigProgress()
 
-        public void OnExportConfigProgress(int dwSenderGUID, int wParam, int lParam)
+        public void OnExportConfigProgress(int nDeviceID, int nErrorCode, int nProgress)
         {
             if (m_OnExportConfigProgressDelegate != null)
             {
-                m_OnExportConfigProgressDelegate(dwSenderGUID, wParam, lParam);
+                m_OnExportConfigProgressDelegate(nDeviceID, nErrorCode, nProgress);
                 return;
             }
         } // *** public void OnExportConfigProgress()
 
-        /// <summary>
-        /// For the device and control status events the order is old status, then new status.
-        /// </summary>
-        public void OnDeviceStatusChanged(int dwSenderGUID, int nLocalNameID, int nOldStatus, int nNewStatus)
+        public void OnDeviceStatusChanged(int nDeviceID, int nErrorCode, int nDeviceStatus, int nHddCondition)
         {
             if (m_OnDeviceStatusChangedDelegate != null)
             {
-                m_OnDeviceStatusChangedDelegate(dwSenderGUID, nLocalNameID, nOldStatus, nNewStatus);
+                m_OnDeviceStatusChangedDelegate(nDeviceID, nErrorCode, nDeviceStatus, nHddCondition);
                 return;
             }
         } // *** public void OnDeviceStatusChanged()
 
-        public void OnControlStatusChanged(int dwSenderGUID, int nLocalNameID, int nOldStatus, int nNewStatus)
+        public void OnControlStatusChanged(int nDeviceID, int nControlID, int nErrorCode, int nStatusMask)
         {
             if (m_OnControlStatusChangedDelegate != null)
             {
-                m_OnControlStatusChangedDelegate(dwSenderGUID, nLocalNameID, nOldStatus, nNewStatus);
+                m_OnControlStatusChangedDelegate(nDeviceID, nControlID, nErrorCode, nStatusMask);
                 return;
             }
         } // *** public void OnControlStatusChanged()
 
-        public void OnControlCapabilityChanged(int dwSenderGUID, int nLocalNameID, int nNewCapability)
+        public void OnControlCapabilityChanged(int nDeviceID, int nControlID, int nCapabilityMask)
         {
             if (m_OnControlCapabilityChangedDelegate != null)
             {
-                m_OnControlCapabilityChangedDelegate(dwSenderGUID, nLocalNameID, nNewCapability);
+                m_OnControlCapabilityChangedDelegate(nDeviceID, nControlID, nCapabilityMask);
                 return;
             }
         } // *** public void OnControlCapabilityChanged()
 
-        public void OnMotionEvent(int dwSenderGUID, int nLocalNameID, int dwEvent)
+        public void OnMotionEvent(int nDeviceID, int nControlID, int tEventUTC)
         {
             if (m_OnMotionEventDelegate != null)
             {
-                m_OnMotionEventDelegate(dwSenderGUID, nLocalNameID, dwEvent);
+                m_OnMotionEventDelegate(nDeviceID, nControlID, tEventUTC);
                 return;
             }
         } // *** public void OnMotionEvent()
 
-        public void OnSensorEvent(int dwSenderGUID, int nLocalNameID, int nSensorID, int nSensorEvent)
+        public void OnSensorEvent(int nDeviceID, int nControlID, int nSensorNumber, int tEventUTC)
         {
             if (m_OnSensorEventDelegate != null)
             {
-                m_OnSensorEventDelegate(dwSenderGUID, nLocalNameID, nSensorID, nSensorEvent);
+                m_OnSensorEventDelegate(nDeviceID, nControlID, nSensorNumber, tEventUTC);
                 return;
             }
         } // *** public void OnSensorEvent()
 
-        public void OnVideoLossEvent(int dwSenderGUID, int nLocalNameID, int dwID)
+        public void OnVideoLossEvent(int nDeviceID, int nControlID, int tEventUTC)
         {
             if (m_OnVideoLossEventDelegate != null)
             {
-                m_OnVideoLossEventDelegate(dwSenderGUID, nLocalNameID, dwID);
+                m_OnVideoLossEventDelegate(nDeviceID, nControlID, tEventUTC);
                 return;
             }
         } // *** public void OnVideoLossEvent()
 
-        public void OnHDDFailed(int dwSenderGUID, int nLocalNameID)
+        public void OnHDDFailed(int nDeviceID, int nHDDNumber)
         {
             if (m_OnHDDFailedDelegate != null)
             {
-                m_OnHDDFailedDelegate(dwSenderGUID, nLocalNameID);
+                m_OnHDDFailedDelegate(nDeviceID, nHDDNumber);
                 return;
             }
         } // *** public void OnHDDFailed()
 
-        public void OnHDDFulled(int dwSenderGUID, int nLocalNameID)
+        public void OnHDDFulled(int nDeviceID, int nHDDNumber)
         {
             if (m_OnHDDFulledDelegate != null)
             {
-                m_OnHDDFulledDelegate(dwSenderGUID, nLocalNameID);
+                m_OnHDDFulledDelegate(nDeviceID, nHDDNumber);
                 return;
             }
         } // *** public void OnHDDFulled()
 
-        /// <summary>
-        /// The new password arrives in plain text and goes unchanged to the handler.
-        /// </summary>
-        public void OnPasswordChanged(int dwSenderGUID, String strNewPassword)
+        public void OnPasswordChanged(int nDeviceID, String szID)
         {
             if (m_OnPasswordChangedDelegate != null)
             {
-                m_OnPasswordChangedDelegate(dwSenderGUID, strNewPassword);
+                m_OnPasswordChangedDelegate(nDeviceID, szID);
                 return;
             }
         } // *** public void OnPasswordChanged()
 
         /// <summary>
-        /// All five backup progress figures are 32-bit ints forwarded without checks or scaling, so
-        /// any ratio the handler computes must guard against a zero total.
+        /// nProgress is forwarded without checks or scaling.
         /// </summary>
-        public void OnBackupProgress(int dwSenderGUID, int wProgress, int wTotalRecordingFileSize, int wProgressRecordingFileSize, int wProgressVideoLength, int wTotalVideoLength)
+        public void OnBackupProgress(int nDeviceID, int nControlID, int nErrorCode, int nProgress, int tStart, int tEnd)
         {
             if (m_OnBackupProgressDelegate != null)
             {
-                m_OnBackupProgressDelegate(dwSenderGUID, wProgress, wTotalRecordingFileSize, wProgressRecordingFileSize, wProgressVideoLength, wTotalVideoLength);
+                m_OnBackupProgressDelegate(nDeviceID, nControlID, nErrorCode, nProgress, tStart, tEnd);
                 return;
             }
         } // *** public void OnBackupProgress()
 
-        /// <summary>
-        /// The int arguments named after a camera name and a time calendar are still plain integers
-        /// here. Their interpretation belongs to the handler.
-        /// </summary>
-        public void OnNewMedia(int dwSenderGUID, int nLocalNameID, int wID, int wFileIndex, int nFileType, int wVideoLength, int wCameraID, int wCameraName, int wTimeCalendar)
+        public void OnNewMedia(int nDeviceID, int nControlID, int nMediaType, int hMediaData, int nInputType, int nFrameType, int nFrameTime, int nFrameSize, int nTimestamp)
         {
             if (m_OnNewMediaDelegate != null)
             {
-                m_OnNewMediaDelegate(dwSenderGUID, nLocalNameID, wID, wFileIndex, nFileType, wVideoLength, wCameraID, wCameraName, wTimeCalendar);
+                m_OnNewMediaDelegate(nDeviceID, nControlID, nMediaType, hMediaData, nInputType, nFrameType, nFrameTime, nFrameSize, nTimestamp);
                 return;
             }
         } // *** public void OnNewMedia()
 
-        public void OnFanBroken(int dwSenderGUID)
+        public void OnFanBroken(int nDeviceID)
         {
             if (m_OnFanBrokenDelegate != null)
             {
-                m_OnFanBrokenDelegate(dwSenderGUID);
+                m_OnFanBrokenDelegate(nDeviceID);
                 return;
             }
         } // *** public void OnFanBroken()
 
-        public void OnPtzControlFailed(int dwSenderGUID, int nLocalNameID, int nOperatorStatus)
+        public void OnPtzControlFailed(int nDeviceID, int nControlID, int nErrorCode)
         {
             if (m_OnPtzControlFailedDelegate != null)
             {
-                m_OnPtzControlFailedDelegate(dwSenderGUID, nLocalNameID, nOperatorStatus);
+                m_OnPtzControlFailedDelegate(nDeviceID, nControlID, nErrorCode);
                 return;
             }
         } // *** public void OnPtzControlFailed()
 
-        public void OnAlarmOutControlFailed(int dwSenderGUID, int nLocalNameID, int nOperatorStatus)
+        public void OnAlarmOutControlFailed(int nDeviceID, int nControlID, int nErrorCode)
         {
             if (m_OnAlarmOutControlFailedDelegate != null)
             {
-                m_OnAlarmOutControlFailedDelegate(dwSenderGUID, nLocalNameID, nOperatorStatus);
+                m_OnAlarmOutControlFailedDelegate(nDeviceID, nControlID, nErrorCode);
                 return;
             }
         } // *** public void OnAlarmOutControlFailed()
 
-        public void OnControlRemoteNameChanged(int dwSenderGUID, int nLocalNameID)
+        public void OnControlRemoteNameChanged(int nDeviceID, int nControlID)
         {
             if (m_OnControlRemoteNameChangedDelegate != null)
             {
-                m_OnControlRemoteNameChangedDelegate(dwSenderGUID, nLocalNameID);
+                m_OnControlRemoteNameChangedDelegate(nDeviceID, nControlID);
                 return;
             }
         } // *** public void OnControlRemoteNameChanged()
 
-        public void OnGetMotionGrid(int dwSenderGUID, int nLocalNameID, int nMotionCameraID, int nGridRow, int nGridColumn)
+        public void OnGetMotionGrid(int nDeviceID, int nControlID, int nGridWidth, int nGridHeight, int pGridArray)
         {
             if (m_OnGetMotionGridDelegate != null)
             {
-                m_OnGetMotionGridDelegate(dwSenderGUID, nLocalNameID, nMotionCameraID, nGridRow, nGridColumn);
+                m_OnGetMotionGridDelegate(nDeviceID, nControlID, nGridWidth, nGridHeight, pGridArray);
                 return;
             }
         } // *** public void OnGetMotionGrid()
 
-        public void OnMotionSearch(int dwSenderGUID, int nLocalNameID, int nCameraNum)
+        public void OnMotionSearch(int nDeviceID, int nControlID, int hTimeline)
         {
             if (m_OnMotionSearchDelegate != null)
             {
-                m_OnMotionSearchDelegate(dwSenderGUID, nLocalNameID, nCameraNum);
+                m_OnMotionSearchDelegate(nDeviceID, nControlID, hTimeline);
                 return;
             }
         } // *** public void OnMotionSearch()
 
         /// <summary>
-        /// This event has no sender GUID; it is identified by nLocalNameID plus the server strings
-        /// and port.
+        /// This event has no device ID; it is identified by the vendor, model and address strings
+        /// and the port.
         /// </summary>
-        public void OnCallbackEvent(String strPath, String strDevicename, String strFilename, int nLocalNameID, String strIP, String strServerID, int wServerPort, int wID, int nFilePageInformation)
+        public void OnCallbackEvent(String szVendorName, String szModelName, String szAddress, int nPort, String szUserID, String szPassword, int nEventType, int nEventIndex, int tEventTime)
         {
             if (m_OnCallbackEventDelegate != null)
             {
-                m_OnCallbackEventDelegate(strPath, strDevicename, strFilename, nLocalNameID, strIP, strServerID, wServerPort, wID, nFilePageInformation);
+                m_OnCallbackEventDelegate(szVendorName, szModelName, szAddress, nPort, szUserID, szPassword, nEventType, nEventIndex, tEventTime);
                 return;
             }
         } // *** public void OnCallbackEvent()
 
-        public void OnRecvSerialData(int dwSenderGUID, int nLocalNameID, int nPortNum, int nDataSize)
+        public void OnRecvSerialData(int nDeviceID, int nCmdID, int nRecvDataLength, int pRecvData)
         {
             if (m_OnRecvSerialDataDelegate != null)
             {
-                m_OnRecvSerialDataDelegate(dwSenderGUID, nLocalNameID, nPortNum, nDataSize);
+                m_OnRecvSerialDataDelegate(nDeviceID, nCmdID, nRecvDataLength, pRecvData);
                 return;
             }
         } // *** public void OnRecvSerialData()
 
-        public void OnTalkFailed(int dwSenderGUID, int nLocalNameID, int nStatus)
+        public void OnTalkFailed(int nDeviceID, int nControlID, int nErrorCode)
         {
             if (m_OnTalkFailedDelegate != null)
             {
-                m_OnTalkFailedDelegate(dwSenderGUID, nLocalNameID, nStatus);
+                m_OnTalkFailedDelegate(nDeviceID, nControlID, nErrorCode);
                 return;
             }
         } // *** public void OnTalkFailed()
 
-        public void OnIvOccurEvent(int dwSenderGUID, int nLocalNameID, int nRegionID, int nEventType)
+        public void OnIvOccurEvent(int nDeviceID, int nControlID, int tEventUTC, int nIvType)
         {
             if (m_OnIvOccurEventDelegate != null)
             {
-                m_OnIvOccurEventDelegate(dwSenderGUID, nLocalNameID, nRegionID, nEventType);
+                m_OnIvOccurEventDelegate(nDeviceID, nControlID, tEventUTC, nIvType);
                 return;
             }
         } // *** public void OnIvOccurEvent()
 
-        public void OnGetPtzPos(int dwSenderGUID, int nLocalNameID, int nPressTilt, int nDeg360, int nPressPan, int nLevelNumber)
+        public void OnGetPtzPos(int nDeviceID, int nControlID, int nErrorCode, int nPan, int nTilt, int nZoom)
         {
             if (m_OnGetPtzPosDelegate != null)
             {
-                m_OnGetPtzPosDelegate(dwSenderGUID, nLocalNameID, nPressTilt, nDeg360, nPressPan, nLevelNumber);
+                m_OnGetPtzPosDelegate(nDeviceID, nControlID, nErrorCode, nPan, nTilt, nZoom);
                 return;
             }
         } // *** public void OnGetPtzPos()
 
-        public void OnAreaZoomMoving(int dwSenderGUID, int nLocalNameID, int nPosX, int nPosY)
+        public void OnAreaZoomMoving(int nDeviceID, int nControlID, int nStatus, int nReserved)
         {
             if (m_OnAreaZoomMovingDelegate != null)
             {
-                m_OnAreaZoomMovingDelegate(dwSenderGUID, nLocalNameID, nPosX, nPosY);
+                m_OnAreaZoomMovingDelegate(nDeviceID, nControlID, nStatus, nReserved);
                 return;
             }
         } // *** public void OnAreaZoomMoving()
 
-        public void OnSearchOverLap(int dwSenderGUID, int nLocalNameID, int nCameraNum, int nRecordingMode, int nMotionCameraID)
+        public void OnSearchOverLap(int nDeviceID, int tStart, int tEnd, int nTrackNum, int nTrackValue)
         {
             if (m_OnSearchOverLapDelegate != null)
             {
-                m_OnSearchOverLapDelegate(dwSenderGUID, nLocalNameID, nCameraNum, nRecordingMode, nMotionCameraID);
+                m_OnSearchOverLapDelegate(nDeviceID, tStart, tEnd, nTrackNum, nTrackValue);
                 return;
             }
         } // *** public void OnSearchOverLap()
 
-        public void OnSearchPosList(int dwSenderGUID, int nLocalNameID, int nPTZCameraID, int nPTZPosition, String strName)
+        public void OnSearchPosList(int nDeviceID, int nChannelBitwise, int nEventTime, int nTotalCount, String szText)
         {
             if (m_OnSearchPosListDelegate != null)
             {
-                m_OnSearchPosListDelegate(dwSenderGUID, nLocalNameID, nPTZCameraID, nPTZPosition, strName);
+                m_OnSearchPosListDelegate(nDeviceID, nChannelBitwise, nEventTime, nTotalCount, szText);
                 return;
             }
         } // *** public void OnSearchPosList()
 
-        public void OnEndSearchPos(int dwSenderGUID, int nLocalNameID)
+        public void OnEndSearchPos(int nDeviceID, int nErrorCode)
         {
             if (m_OnEndSearchPosDelegate != null)
             {
-                m_OnEndSearchPosDelegate(dwSenderGUID, nLocalNameID);
+                m_OnEndSearchPosDelegate(nDeviceID, nErrorCode);
                 return;
             }
         } // *** public void OnEndSearchPos()
 
-        public void OnGetPtzPosSpeed(int dwSenderGUID, int nLocalNameID, int nPressTilt, int nDeg360, int nPressPan, int nLevelNumber, int nSpeed)
+        public void OnGetPtzPosSpeed(int nDeviceID, int nControlID, int nErrorCode, int nPan, int nTilt, int nZoom, int nSpeed)
         {
             if (m_OnGetPtzPosSpeedDelegate != null)
             {
-                m_OnGetPtzPosSpeedDelegate(dwSenderGUID, nLocalNameID, nPressTilt, nDeg360, nPressPan, nLevelNumber, nSpeed);
+                m_OnGetPtzPosSpeedDelegate(nDeviceID, nControlID, nErrorCode, nPan, nTilt, nZoom, nSpeed);
                 return;
             }
         } // *** public void OnGetPtzPosSpeed()
 
-        public void OnPowerRestart(int dwSenderGUID, int nLocalNameID)
+        public void OnPowerRestart(int nDeviceID, int nErrorCode)
         {
             if (m_OnPowerRestartDelegate != null)
             {
-                m_OnPowerRestartDelegate(dwSenderGUID, nLocalNameID);
+                m_OnPowerRestartDelegate(nDeviceID, nErrorCode);
                 return;
             }
         } // *** public void OnPowerRestart()
 
-        public void OnGetHPtzList(int dwSenderGUID, int wParam, int lParam, int nError)
+        public void OnGetHPtzList(int nDeviceID, int nControlID, int nType, int hHptzList)
         {
             if (m_OnGetHPtzListDelegate != null)
             {
-                m_OnGetHPtzListDelegate(dwSenderGUID, wParam, lParam, nError);
+                m_OnGetHPtzListDelegate(nDeviceID, nControlID, nType, hHptzList);
                 return;
             }
         } // *** public void OnGetHPtzList()
 
         /// <summary>
-        /// This extends OnDeviceDetected with strLinkStatus and bSupportNextgenV2.
-        /// nDeviceTableIndex moves to the last position, so handlers for the two events are not
-        /// interchangeable.
+        /// This extends OnDeviceDetected with szModelType and nNetworkMode, and passes
+        /// bSupportIpInstall as a bool, so handlers for the two events are not interchangeable.
         /// </summary>
-        public void OnDeviceDetected2(String strName, String strURL, String strVideoURL, String strMac, String strIP, String strMask, String strGateway, int nHTTP, int nServerPort, String strLinkStatus, bool bSupportNextgenV2, int nDeviceTableIndex)
+        public void OnDeviceDetected2(String szVendorName, String szModelName, String szDeviceName, String szIP, String szSubnetMask, String szGateway, String szMac, int nPort, int nHttpPort, String szModelType, bool bSupportIpInstall, int nNetworkMode)
         {
             if (m_OnDeviceDetected2Delegate != null)
             {
-                m_OnDeviceDetected2Delegate(strName, strURL, strVideoURL, strMac, strIP, strMask, strGateway, nHTTP, nServerPort, strLinkStatus, bSupportNextgenV2, nDeviceTableIndex);
+                m_OnDeviceDetected2Delegate(szVendorName, szModelName, szDeviceName, szIP, szSubnetMask, szGateway, szMac, nPort, nHttpPort, szModelType, bSupportIpInstall, nNetworkMode);
                 return;
             }
         } // *** public void OnDeviceDetected2()
 
         /// <summary>
-        /// bInstallationWizard is an int rather than a bool despite its prefix. The credentials
-        /// strPassword and strID are forwarded in plain text.
+        /// The credential szPassword is forwarded in plain text.
         /// </summary>
-        public void OnDeviceInstalled(int bInstallationWizard, String strMac, String strIPServer, String strPort, String strID, String strPassword, String strLocation, String strLocalName, int nOnVif, int nSupportRTSP, String strRTSPPort, int nDeviceTableIndex)
+        public void OnDeviceInstalled(int nErrorCode, String szVendorName, String szModelName, String szDeviceName, String szIpAddress, String szSubnetMask, String szGateway, String szMacAddress, int nPort, int nHttpPort, String szPassword, int nNetworkMode)
         {
             if (m_OnDeviceInstalledDelegate != null)
             {
-                m_OnDeviceInstalledDelegate(bInstallationWizard, strMac, strIPServer, strPort, strID, strPassword, strLocation, strLocalName, nOnVif, nSupportRTSP, strRTSPPort, nDeviceTableIndex);
+                m_OnDeviceInstalledDelegate(nErrorCode, szVendorName, szModelName, szDeviceName, szIpAddress, szSubnetMask, szGateway, szMacAddress, nPort, nHttpPort, szPassword, nNetworkMode);
                 return;
             }
         } // *** public void OnDeviceInstalled()
 
-        public void OnRecordingErrorEvent(int dwSenderGUID, int nLocalNameID)
+        public void OnRecordingErrorEvent(int nDeviceID, int tEventUTC)
         {
             if (m_OnRecordingErrorEventDelegate != null)
             {
-                m_OnRecordingErrorEventDelegate(dwSenderGUID, nLocalNameID);
+                m_OnRecordingErrorEventDelegate(nDeviceID, tEventUTC);
                 return;
             }
         } // *** public void OnRecordingErrorEvent()
 
-        public void OnGetBandwidth(int dwSenderGUID, int nLocalNameID, String strResult, String strLogon)
+        public void OnGetBandwidth(int nDeviceID, int nCount, String szCurrentValue, String szValue)
         {
             if (m_OnGetBandwidthDelegate != null)
             {
-                m_OnGetBandwidthDelegate(dwSenderGUID, nLocalNameID, strResult, strLogon);
+                m_OnGetBandwidthDelegate(nDeviceID, nCount, szCurrentValue, szValue);
                 return;
             }
         } // *** public void OnGetBandwidth()
 
-        /// <summary>
-        /// The fan and recording status events pass new status before old status, which is the
-        /// reverse of OnDeviceStatusChanged. Do not swap these arguments to make the order match.
-        /// </summary>
-        public void OnFanStatusChanged(int dwSenderGUID, int nLocalNameID, int nNewStatus, int nOldStatus)
+        public void OnFanStatusChanged(int nDeviceID, int tEventUTC, int nFanNo, int nStatus)
         {
             if (m_OnFanStatusChangedDelegate != null)
             {
-                m_OnFanStatusChangedDelegate(dwSenderGUID, nLocalNameID, nNewStatus, nOldStatus);
+                m_OnFanStatusChangedDelegate(nDeviceID, tEventUTC, nFanNo, nStatus);
                 return;
             }
         } // *** public void OnFanStatusChanged()
 
-        /// <summary>
-        /// The last frame time arrives split into separate int fields in the order hour, minute,
-        /// second, year, month, day. A handler rebuilding a date must reorder them.
-        /// </summary>
-        public void OnVideoFrameInfoReceived(int dwSenderGUID, int nLocalNameID, int nState, int nRecordingMode, int dwMDCameraID, int nLastHH, int nLastMM, int nLastSS, int nLastYY, int nLastMo, int nLastDD, int nTotalFrames)
+        public void OnVideoFrameInfoReceived(int nDeviceID, int nControlID, int nMediaType, int nFps, int nKbps, int nVideoWidth, int nVideoHeight, int nCodecType, int nIFrameCount, int nPFrameCount, int nIBandwidth, int nPBandwidth)
         {
             if (m_OnVideoFrameInfoReceivedDelegate != null)
             {
-                m_OnVideoFrameInfoReceivedDelegate(dwSenderGUID, nLocalNameID, nState, nRecordingMode, dwMDCameraID, nLastHH, nLastMM, nLastSS, nLastYY, nLastMo, nLastDD, nTotalFrames);
+                m_OnVideoFrameInfoReceivedDelegate(nDeviceID, nControlID, nMediaType, nFps, nKbps, nVideoWidth, nVideoHeight, nCodecType, nIFrameCount, nPFrameCount, nIBandwidth, nPBandwidth);
                 return;
             }
         } // *** public void OnVideoFrameInfoReceived()
 
-        public void OnHDDNumChanged(int dwSenderGUID)
+        public void OnHDDNumChanged(int nDeviceID)
         {
             if (m_OnHDDNumChangedDelegate != null)
             {
-                m_OnHDDNumChangedDelegate(dwSenderGUID);
+                m_OnHDDNumChangedDelegate(nDeviceID);
                 return;
             }
         } // *** public void OnHDDNumChanged()
 
-        public void OnGetStartRecordingTime(int dwSenderGUID, int nLocalNameID)
+        public void OnGetStartRecordingTime(int nDeviceID, int tRecUTC)
         {
             if (m_OnGetStartRecordingTimeDelegate != null)
             {
-                m_OnGetStartRecordingTimeDelegate(dwSenderGUID, nLocalNameID);
+                m_OnGetStartRecordingTimeDelegate(nDeviceID, tRecUTC);
                 return;
             }
         } // *** public void OnGetStartRecordingTime()
 
-        public void OnGetEndRecordingTime(int dwSenderGUID, int nLocalNameID)
+        public void OnGetEndRecordingTime(int nDeviceID, int tRecUTC)
         {
             if (m_OnGetEndRecordingTimeDelegate != null)
             {
-                m_OnGetEndRecordingTimeDelegate(dwSenderGUID, nLocalNameID);
+                m_OnGetEndRecordingTimeDelegate(nDeviceID, tRecUTC);
                 return;
             }
         } // *** public void OnGetEndRecordingTime()
 
-        /// <summary>
-        /// The order here is also new status, then old status.
-        /// </summary>
-        public void OnRecordingStatusChanged(int dwSenderGUID, int nLocalNameID, int nNewStatus, int nOldStatus)
+        public void OnRecordingStatusChanged(int nDeviceID, int tEventUTC, int nControlID, int nStatus)
         {
             if (m_OnRecordingStatusChangedDelegate != null)
             {
-                m_OnRecordingStatusChangedDelegate(dwSenderGUID, nLocalNameID, nNewStatus, nOldStatus);
+                m_OnRecordingStatusChangedDelegate(nDeviceID, tEventUTC, nControlID, nStatus);
                 return;
             }
         } // *** public void OnRecordingStatusChanged()
 
-        public void OnNtpServerConnFailed(int dwSenderGUID, int nLocalNameID)
+        public void OnNtpServerConnFailed(int nDeviceID, int tEventUTC)
         {
             if (m_OnNtpServerConnFailedDelegate != null)
             {
-                m_OnNtpServerConnFailedDelegate(dwSenderGUID, nLocalNameID);
+                m_OnNtpServerConnFailedDelegate(nDeviceID, tEventUTC);
                 return;
             }
         } // *** public void OnNtpServerConnFailed()
 
-        public void OnCPUHighConsumption(int dwSenderGUID, int nLocalNameID, int nCPUUsageRate)
+        public void OnCPUHighConsumption(int nDeviceID, int tEventUTC, int nStatus)
         {
             if (m_OnCPUHighConsumptionDelegate != null)
             {
-                m_OnCPUHighConsumptionDelegate(dwSenderGUID, nLocalNameID, nCPUUsageRate);
+                m_OnCPUHighConsumptionDelegate(nDeviceID, tEventUTC, nStatus);
                 return;
             }
         } // *** public void OnCPUHighConsumption()
 
-        public void OnRAMHighConsumption(int dwSenderGUID, int nLocalNameID, int nRAMUsageRate)
+        public void OnRAMHighConsumption(int nDeviceID, int tEventUTC, int nStatus)
         {
             if (m_OnRAMHighConsumptionDelegate != null)
             {
-                m_OnRAMHighConsumptionDelegate(dwSenderGUID, nLocalNameID, nRAMUsageRate);
+                m_OnRAMHighConsumptionDelegate(nDeviceID, tEventUTC, nStatus);
                 return;
             }
         } // *** public void OnRAMHighConsumption()
 
-        public void OnVideoLossEnd(int dwSenderGUID, int nLocalNameID, int dwID)
+        public void OnVideoLossEnd(int nDeviceID, int nControlID, int tEventUTC)
         {
             if (m_OnVideoLossEndDelegate != null)
             {
-                m_OnVideoLossEndDelegate(dwSenderGUID, nLocalNameID, dwID);
+                m_OnVideoLossEndDelegate(nDeviceID, nControlID, tEventUTC);
                 return;
             }
         } // *** public void OnVideoLossEnd()
 
-        public void OnShutDown(int dwSenderGUID, int nLocalNameID)
+        public void OnShutDown(int nDeviceID, int nErrorCode)
         {
             if (m_OnShutDownDelegate != null)
             {
-                m_OnShutDownDelegate(dwSenderGUID, nLocalNameID);
+                m_OnShutDownDelegate(nDeviceID, nErrorCode);
                 return;
             }
         } // *** public void OnShutDown()
 
-        /// <summary>
-        /// Several flags use the b prefix but are ints, so a handler must treat any nonzero value
-        /// as set rather than compare against 1.
-        /// </summary>
-        public void OnGetPermissionCapacity(int dwSenderGUID, int nResult, int nMaxUser, int nCamerasNum, int nPtzCameraNum, int nAudioSetting, int bAlarmInSetting, int bAlarmOutSetting, int bBidirectionalAudio, int bUpdateFws)
+        public void OnGetPermissionCapacity(int nDeviceID, int nErrorCode, int nMaxGroup, int nMaxUser, int nMaxUserPerGroup, int nMaxUserName, int nMaxGroupName, int nMaxUserID, int nMaxPassword, int nMinPassword)
         {
             if (m_OnGetPermissionCapacityDelegate != null)
             {
-                m_OnGetPermissionCapacityDelegate(dwSenderGUID, nResult, nMaxUser, nCamerasNum, nPtzCameraNum, nAudioSetting, bAlarmInSetting, bAlarmOutSetting, bBidirectionalAudio, bUpdateFws);
+                m_OnGetPermissionCapacityDelegate(nDeviceID, nErrorCode, nMaxGroup, nMaxUser, nMaxUserPerGroup, nMaxUserName, nMaxGroupName, nMaxUserID, nMaxPassword, nMinPassword);
                 return;
             }
         } // *** public void OnGetPermissionCapacity()
 
         /// <summary>
-        /// The permission string is passed as received. Only nResult indicates whether the query
+        /// The permission data is passed as received. Only nErrorCode indicates whether the query
         /// succeeded.
         /// </summary>
-        public void OnGetPermission(int dwSenderGUID, int nResult, String pbstrPermission)
+        public void OnGetPermission(int nDeviceID, int nErrorCode, String xmlData)
         {
             if (m_OnGetPermissionDelegate != null)
             {
-                m_OnGetPermissionDelegate(dwSenderGUID, nResult, pbstrPermission);
+                m_OnGetPermissionDelegate(nDeviceID, nErrorCode, xmlData);
                 return;
             }
         } // *** public void OnGetPermission()
 
-        public void OnSetPermission(int dwSenderGUID, int nResult, String strId, String strPermission)
+        public void OnSetPermission(int nDeviceID, int nErrorCode, String errorUserID, String errorGroupName)
         {
             if (m_OnSetPermissionDelegate != null)
             {
-                m_OnSetPermissionDelegate(dwSenderGUID, nResult, strId, strPermission);
+                m_OnSetPermissionDelegate(nDeviceID, nErrorCode, errorUserID, errorGroupName);
                 return;
             }
         } // *** public void OnSetPermission()
 
         /// <summary>
-        /// This extends OnDeviceDetected2 with update error details appended after
-        /// nDeviceTableIndex.
+        /// This extends OnDeviceDetected2 with the DHCP install flag, the protocol type and the UUID,
+        /// appended after nNetworkMode.
         /// </summary>
-        public void OnDeviceDetected3(String strName, String strURL, String strVideoURL, String strMac, String strIP, String strMask, String strGateway, int nHTTP, int nServerPort, String strLinkStatus, bool bSupportNextgenV2, int nDeviceTableIndex, bool bUpdateError, int nErrorCode, String strErrorID)
+        public void OnDeviceDetected3(String szVendorName, String szModelName, String szDeviceName, String szIP, String szSubnetMask, String szGateway, String szMac, int nPort, int nHttpPort, String szModelType, bool bSupportIpInstall, int nNetworkMode, bool bDHCPIPInstall, int nDeviceProtocolType, String szUUID)
         {
             if (m_OnDeviceDetected3Delegate != null)
             {
-                m_OnDeviceDetected3Delegate(strName, strURL, strVideoURL, strMac, strIP, strMask, strGateway, nHTTP, nServerPort, strLinkStatus, bSupportNextgenV2, nDeviceTableIndex, bUpdateError, nErrorCode, strErrorID);
+                m_OnDeviceDetected3Delegate(szVendorName, szModelName, szDeviceName, szIP, szSubnetMask, szGateway, szMac, nPort, nHttpPort, szModelType, bSupportIpInstall, nNetworkMode, bDHCPIPInstall, nDeviceProtocolType, szUUID);
                 return;
             }
         } // *** public void OnDeviceDetected3()
 
-        public void OnTrackingEventChanged(int dwSenderGUID, int nLocalNameID, int nTrackingID, int NextTRID, int TRPass, int NextLoctor, int CMR_XPos, int CMR_YPos, String strSPI, String strHSPI)
+        public void OnTrackingEventChanged(int nDeviceID, int nControlID, int nSubEvent, int tEventUTC, int nParam1, int nParam2, int nParam3, int nParam4, String description, String strParam)
         {
             if (m_OnTrackingEventChangedDelegate != null)
             {
-                m_OnTrackingEventChangedDelegate(dwSenderGUID, nLocalNameID, nTrackingID, NextTRID, TRPass, NextLoctor, CMR_XPos, CMR_YPos, strSPI, strHSPI);
+                m_OnTrackingEventChangedDelegate(nDeviceID, nControlID, nSubEvent, tEventUTC, nParam1, nParam2, nParam3, nParam4, description, strParam);
                 return;
             }
         } // *** public void OnTrackingEventChanged()
 
-        public void OnFaceDetectionEventChanged(int dwSenderGUID, int nLocalNameID, int nFD_State, int nFD_Chid, int nCMR_XPos, int nCMR_YPos, int nFD_BlockX, int nFD_BlockY, String strFSPI, String strHSPI)
+        public void OnFaceDetectionEventChanged(int nDeviceID, int nControlID, int nSubEvent, int tEventUTC, int nParam1, int nParam2, int nParam3, int nParam4, String description, String strParam)
         {
             if (m_OnFaceDetectionEventChangedDelegate != null)
             {
-                m_OnFaceDetectionEventChangedDelegate(dwSenderGUID, nLocalNameID, nFD_State, nFD_Chid, nCMR_XPos, nCMR_YPos, nFD_BlockX, nFD_BlockY, strFSPI, strHSPI);
+                m_OnFaceDetectionEventChangedDelegate(nDeviceID, nControlID, nSubEvent, tEventUTC, nParam1, nParam2, nParam3, nParam4, description, strParam);
                 return;
             }
         } // *** public void OnFaceDetectionEventChanged()
 
-        public void OnAudioDetectionEventChanged(int dwSenderGUID, int nLocalNameID, int nType, int nState, int nRange, int nValue, int nChNum, int nChType, String strSPI, String strHSPI)
+        public void OnAudioDetectionEventChanged(int nDeviceID, int nControlID, int nSubEvent, int tEventUTC, int nParam1, int nParam2, int nParam3, int nParam4, String description, String strParam)
         {
             if (m_OnAudioDetectionEventChangedDelegate != null)
             {
-                m_OnAudioDetectionEventChangedDelegate(dwSenderGUID, nLocalNameID, nType, nState, nRange, nValue, nChNum, nChType, strSPI, strHSPI);
+                m_OnAudioDetectionEventChangedDelegate(nDeviceID, nControlID, nSubEvent, tEventUTC, nParam1, nParam2, nParam3, nParam4, description, strParam);
                 return;
             }
         } // *** public void OnAudioDetectionEventChanged()
 
-        public void OnAMDEventChanged(int dwSenderGUID, int nLocalNameID, int nLevel, int nState, int nZonex, int nZoney, int nZoneW, int nZoneH, String strSPI, String strHSPI)
+        public void OnAMDEventChanged(int nDeviceID, int nControlID, int nSubEvent, int tEventUTC, int nParam1, int nParam2, int nParam3, int nParam4, String description, String strParam)
         {
             if (m_OnAMDEventChangedDelegate != null)
             {
-                m_OnAMDEventChangedDelegate(dwSenderGUID, nLocalNameID, nLevel, nState, nZonex, nZoney, nZoneW, nZoneH, strSPI, strHSPI);
+                m_OnAMDEventChangedDelegate(nDeviceID, nControlID, nSubEvent, tEventUTC, nParam1, nParam2, nParam3, nParam4, description, strParam);
                 return;
             }
         } // *** public void OnAMDEventChanged()
 
-        public void OnSystemEventChanged(int dwSenderGUID, int nLocalNameID, int nEventID, int nState, int wParam, int lParam, int nStatus, int nReamin, String strSPI, String strHSPI)
+        public void OnSystemEventChanged(int nDeviceID, int nControlID, int nSubEvent, int tEventUTC, int nParam1, int nParam2, int nParam3, int nParam4, String description, String strParam)
         {
             if (m_OnSystemEventChangedDelegate != null)
             {
-                m_OnSystemEventChangedDelegate(dwSenderGUID, nLocalNameID, nEventID, nState, wParam, lParam, nStatus, nReamin, strSPI, strHSPI);
+                m_OnSystemEventChangedDelegate(nDeviceID, nControlID, nSubEvent, tEventUTC, nParam1, nParam2, nParam3, nParam4, description, strParam);
                 return;
             }
         } // *** public void OnSystemEventChanged()
 
-        public void OnHDDHighTemperature(int dwSenderGUID, int nLocalNameID, int nId, int nStatus)
+        public void OnHDDHighTemperature(int nDeviceID, int tEventUTC, int nHDDNumber, int nStatus)
         {
             if (m_OnHDDHighTemperatureDelegate != null)
             {
-                m_OnHDDHighTemperatureDelegate(dwSenderGUID, nLocalNameID, nId, nStatus);
+                m_OnHDDHighTemperatureDelegate(nDeviceID, tEventUTC, nHDDNumber, nStatus);
                 return;
             }
         } // *** public void OnHDDHighTemperature()
 
-        public void OnChangeDeviceAdminPassword(int dwSenderGUID, int nLocalNameID)
+        public void OnChangeDeviceAdminPassword(int nDeviceID, int nErrorCode)
         {
             if (m_OnChangeDeviceAdminPasswordDelegate != null)
             {
-                m_OnChangeDeviceAdminPasswordDelegate(dwSenderGUID, nLocalNameID);
+                m_OnChangeDeviceAdminPasswordDelegate(nDeviceID, nErrorCode);
                 return;
             }
         } // *** public void OnChangeDeviceAdminPassword()
 
-        public void OnDeviceLogBackup(int dwSenderGUID, int nLocalNameID, int nResult, int nDayCount)
+        public void OnDeviceLogBackup(int nDeviceID, int nErrorCode, int nCurCount, int nTotalCount)
         {
             if (m_OnDeviceLogBackupDelegate != null)
             {
-                m_OnDeviceLogBackupDelegate(dwSenderGUID, nLocalNameID, nResult, nDayCount);
+                m_OnDeviceLogBackupDelegate(nDeviceID, nErrorCode, nCurCount, nTotalCount);
                 return;
             }
         } // *** public void OnDeviceLogBackup()
 
-        public void OnEndDeviceLogBackup(int dwSenderGUID, int nLocalNameID, int nResult, int nLogID)
+        public void OnEndDeviceLogBackup(int nDeviceID, int nErrorCode, int nCurCount, int nTotalCount)
         {
             if (m_OnEndDeviceLogBackupDelegate != null)
             {
-                m_OnEndDeviceLogBackupDelegate(dwSenderGUID, nLocalNameID, nResult, nLogID);
+                m_OnEndDeviceLogBackupDelegate(nDeviceID, nErrorCode, nCurCount, nTotalCount);
                 return;
             }
         } // *** public void OnEndDeviceLogBackup()
@@ -849,64 +817,59 @@ namespace XNSSDKDEVICELib
         /// This is the only PTZ position event carrying floats. The values pass through unchanged,
         /// with no range check on pan, tilt or zoom.
         /// </summary>
-        public void OnGetPtzPosNormalize(int dwSenderGUID, int nLocalNameID, int nResult, float frPan, float frTilt, float frZoom)
+        public void OnGetPtzPosNormalize(int nDeviceID, int nControlID, int nErrorCode, float fPan, float fTilt, float fZoom)
         {
             if (m_OnGetPtzPosNormalizeDelegate != null)
             {
-                m_OnGetPtzPosNormalizeDelegate(dwSenderGUID, nLocalNameID, nResult, frPan, frTilt, frZoom);
+                m_OnGetPtzPosNormalizeDelegate(nDeviceID, nControlID, nErrorCode, fPan, fTilt, fZoom);
                 return;
             }
         } // *** public void OnGetPtzPosNormalize()
 
-        public void OnTextOccur(int dwSenderGUID, int nLocalNameID, int nRegionID, int nTextType, String bstrTextData)
+        public void OnTextOccur(int nDeviceID, int nControlID, int tEventUTC, int tPlayUTC, String szValue)
         {
             if (m_OnTextOccurDelegate != null)
             {
-                m_OnTextOccurDelegate(dwSenderGUID, nLocalNameID, nRegionID, nTextType, bstrTextData);
+                m_OnTextOccurDelegate(nDeviceID, nControlID, tEventUTC, tPlayUTC, szValue);
                 return;
             }
         } // *** public void OnTextOccur()
 
-        public void OnSearchTextCalendar(int dwSenderGUID, int wParam, int lParam)
+        public void OnSearchTextCalendar(int nDeviceID, int nControlID, int nRecDay)
         {
             if (m_OnSearchTextCalendarDelegate != null)
             {
-                m_OnSearchTextCalendarDelegate(dwSenderGUID, wParam, lParam);
+                m_OnSearchTextCalendarDelegate(nDeviceID, nControlID, nRecDay);
                 return;
             }
         } // *** public void OnSearchTextCalendar()
 
-        public void OnSearchTextList(int dwSenderGUID, int nLocalNameID, String strlpText, int nDateTime, int nCameraNum, String strAdditional, int nEventType)
+        public void OnSearchTextList(int nDeviceID, int nControlID, String szLinkChannel, int tEventTime, int tPlayTime, String szText, int reserved)
         {
             if (m_OnSearchTextListDelegate != null)
             {
-                m_OnSearchTextListDelegate(dwSenderGUID, nLocalNameID, strlpText, nDateTime, nCameraNum, strAdditional, nEventType);
+                m_OnSearchTextListDelegate(nDeviceID, nControlID, szLinkChannel, tEventTime, tPlayTime, szText, reserved);
                 return;
             }
         } // *** public void OnSearchTextList()
 
-        /// <summary>
-        /// bAvailable comes before nLocalNameID, which differs from the usual argument order of
-        /// sender, local name, then data.
-        /// </summary>
-        public void OnEndSearchText(int dwSenderGUID, int bAvailable, int nLocalNameID)
+        public void OnEndSearchText(int nDeviceID, int nControlID, int nErrorCode)
         {
             if (m_OnEndSearchTextDelegate != null)
             {
-                m_OnEndSearchTextDelegate(dwSenderGUID, bAvailable, nLocalNameID);
+                m_OnEndSearchTextDelegate(nDeviceID, nControlID, nErrorCode);
                 return;
             }
         } // *** public void OnEndSearchText()
 
         /// <summary>
-        /// This event has no nLocalNameID. The temperatures are floats forwarded without
-        /// validation.
+        /// This event has no control ID. The temperatures are floats forwarded without validation.
         /// </summary>
-        public void OnGetTemperature(int dwSenderGUID, float ts_max, float ts_min, float ts_avg, float ts_cur)
+        public void OnGetTemperature(int nDeviceID, float nCenter, float nMinimum, float nMaximum, float nAverage)
         {
             if (m_OnGetTemperatureDelegate != null)
             {
-                m_OnGetTemperatureDelegate(dwSenderGUID, ts_max, ts_min, ts_avg, ts_cur);
+                m_OnGetTemperatureDelegate(nDeviceID, nCenter, nMinimum, nMaximum, nAverage);
                 return;
             }
         } // *** public void OnGetTemperature()
@@ -916,42 +879,38 @@ namespace XNSSDKDEVICELib
         /// compile without error only if the types still line up, and here they are all ints, so it
         /// would silently mix up fields.
         /// </summary>
-        public void OnGetThermalAlarm(int dwSenderGUID, int nChannel, int nAlarmType, int nAlarmTemperature, int nAlarmWarning, int bClipMax, int bClipMin, int bClipAverage, int nDuration, int nSizeX, int nSizeY, int nThresholShort, int nThresholdLong, int nAlarmAreaCount, int nColorBarPixel)
+        public void OnGetThermalAlarm(int nDeviceID, int nMinimum, int nMaximum, int bCntEnable, int nCntCondition, int nCntTemperature, int bMinEnable, int nMinCondition, int nMinTemperature, int bMaxEnable, int nMaxCondition, int nMaxTemperature, int bAvgEnable, int nAvgCondition, int nAvgTemperature)
         {
             if (m_OnGetThermalAlarmDelegate != null)
             {
-                m_OnGetThermalAlarmDelegate(dwSenderGUID, nChannel, nAlarmType, nAlarmTemperature, nAlarmWarning, bClipMax, bClipMin, bClipAverage, nDuration, nSizeX, nSizeY, nThresholShort, nThresholdLong, nAlarmAreaCount, nColorBarPixel);
+                m_OnGetThermalAlarmDelegate(nDeviceID, nMinimum, nMaximum, bCntEnable, nCntCondition, nCntTemperature, bMinEnable, nMinCondition, nMinTemperature, bMaxEnable, nMaxCondition, nMaxTemperature, bAvgEnable, nAvgCondition, nAvgTemperature);
                 return;
             }
         } // *** public void OnGetThermalAlarm()
 
-        public void OnGetResolutionCount(int dwSenderGUID, int nCount)
+        public void OnGetResolutionCount(int nDeviceID, int nCount)
         {
             if (m_OnGetResolutionCountDelegate != null)
             {
-                m_OnGetResolutionCountDelegate(dwSenderGUID, nCount);
+                m_OnGetResolutionCountDelegate(nDeviceID, nCount);
                 return;
             }
         } // *** public void OnGetResolutionCount()
 
-        public void OnGetNtpInformation(int dwSenderGUID, int nType1, int nType2, int nType3, String strServerAddress)
+        public void OnGetNtpInformation(int nDeviceID, int nErrorCode, int nMode, int bModeEnable, String m_szServerAddress)
         {
             if (m_OnGetNtpInformationDelegate != null)
             {
-                m_OnGetNtpInformationDelegate(dwSenderGUID, nType1, nType2, nType3, strServerAddress);
+                m_OnGetNtpInformationDelegate(nDeviceID, nErrorCode, nMode, bModeEnable, m_szServerAddress);
                 return;
             }
         } // *** public void OnGetNtpInformation()
 
-        /// <summary>
-        /// The parameter is named dwSendGUID rather than dwSenderGUID, but it holds the same sender
-        /// identifier position as in the other events.
-        /// </summary>
-        public void OnSetNtpInformation(int dwSendGUID, int wParam)
+        public void OnSetNtpInformation(int nDeviceID, int nErrorCode)
         {
             if (m_OnSetNtpInformationDelegate != null)
             {
-                m_OnSetNtpInformationDelegate(dwSendGUID, wParam);
+                m_OnSetNtpInformationDelegate(nDeviceID, nErrorCode);
                 return;
             }
         } // *** public void OnSetNtpInformation()
